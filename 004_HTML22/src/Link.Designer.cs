@@ -30,7 +30,7 @@ namespace _HTMLエディター2._2
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBoxText = new System.Windows.Forms.TextBox();
             this.textBox2 = new System.Windows.Forms.TextBox();
             this.button1 = new System.Windows.Forms.Button();
             this.テキスト = new System.Windows.Forms.Label();
@@ -54,12 +54,12 @@ namespace _HTMLエディター2._2
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // textBox1
+            // textBoxText
             // 
-            this.textBox1.Location = new System.Drawing.Point(14, 24);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(222, 19);
-            this.textBox1.TabIndex = 0;
+            this.textBoxText.Location = new System.Drawing.Point(14, 24);
+            this.textBoxText.Name = "textBoxText";
+            this.textBoxText.Size = new System.Drawing.Size(222, 19);
+            this.textBoxText.TabIndex = 0;
             // 
             // textBox2
             // 
@@ -283,7 +283,7 @@ namespace _HTMLエディター2._2
             this.Controls.Add(this.テキスト);
             this.Controls.Add(this.button1);
             this.Controls.Add(this.textBox2);
-            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.textBoxText);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(244, 174);
@@ -299,7 +299,7 @@ namespace _HTMLエディター2._2
 
         #endregion
 
-        private System.Windows.Forms.TextBox textBox1;
+        public System.Windows.Forms.TextBox textBoxText;
         private System.Windows.Forms.TextBox textBox2;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Label テキスト;

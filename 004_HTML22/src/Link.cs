@@ -40,7 +40,7 @@ namespace _HTMLエディター2._2
         private void button1_Click(object sender, EventArgs e)
         {
             
-            HTMLUrlText = textBox1.Text;
+            HTMLUrlText = textBoxText.Text;
             HTMLUrlLink = textBox2.Text;
             // The four target buttons share groupBox1, so at most one is true; none starts
             // checked, so all four can be false.
