@@ -1,0 +1,219 @@
+namespace _HTMLエディター2._2
+{
+    partial class ImgForm
+    {
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナーで生成されたコード
+
+        /// <summary>
+        /// デザイナー サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディターで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.label_Src = new System.Windows.Forms.Label();
+            this.textBox_Src = new System.Windows.Forms.TextBox();
+            this.button_File = new System.Windows.Forms.Button();
+            this.label_Alt = new System.Windows.Forms.Label();
+            this.textBox_Alt = new System.Windows.Forms.TextBox();
+            this.label_Width = new System.Windows.Forms.Label();
+            this.textBox_Width = new System.Windows.Forms.TextBox();
+            this.label_Height = new System.Windows.Forms.Label();
+            this.textBox_Height = new System.Windows.Forms.TextBox();
+            this.checkBox_Load = new System.Windows.Forms.CheckBox();
+            this.style = new System.Windows.Forms.Button();
+            this.class_id = new System.Windows.Forms.Button();
+            this.OK = new System.Windows.Forms.Button();
+            this.cancel = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // label_Src
+            // 
+            this.label_Src.AutoSize = true;
+            this.label_Src.Location = new System.Drawing.Point(12, 9);
+            this.label_Src.Name = "label_Src";
+            this.label_Src.Size = new System.Drawing.Size(53, 12);
+            this.label_Src.TabIndex = 10;
+            this.label_Src.Text = "画像のパス";
+            // 
+            // textBox_Src
+            // 
+            this.textBox_Src.Location = new System.Drawing.Point(14, 24);
+            this.textBox_Src.Name = "textBox_Src";
+            this.textBox_Src.Size = new System.Drawing.Size(185, 19);
+            this.textBox_Src.TabIndex = 0;
+            // 
+            // button_File
+            // 
+            this.button_File.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.button_File.Location = new System.Drawing.Point(205, 23);
+            this.button_File.Name = "button_File";
+            this.button_File.Size = new System.Drawing.Size(31, 20);
+            this.button_File.TabIndex = 1;
+            this.button_File.Text = "...";
+            this.button_File.UseVisualStyleBackColor = true;
+            this.button_File.Click += new System.EventHandler(this.button_File_Click);
+            // 
+            // label_Alt
+            // 
+            this.label_Alt.AutoSize = true;
+            this.label_Alt.Location = new System.Drawing.Point(12, 48);
+            this.label_Alt.Name = "label_Alt";
+            this.label_Alt.Size = new System.Drawing.Size(96, 12);
+            this.label_Alt.TabIndex = 11;
+            this.label_Alt.Text = "代替テキスト（alt）";
+            // 
+            // textBox_Alt
+            // 
+            this.textBox_Alt.Location = new System.Drawing.Point(14, 63);
+            this.textBox_Alt.Name = "textBox_Alt";
+            this.textBox_Alt.Size = new System.Drawing.Size(222, 19);
+            this.textBox_Alt.TabIndex = 2;
+            // 
+            // label_Width
+            // 
+            this.label_Width.AutoSize = true;
+            this.label_Width.Location = new System.Drawing.Point(12, 93);
+            this.label_Width.Name = "label_Width";
+            this.label_Width.Size = new System.Drawing.Size(17, 12);
+            this.label_Width.TabIndex = 12;
+            this.label_Width.Text = "幅";
+            // 
+            // textBox_Width
+            // 
+            this.textBox_Width.Location = new System.Drawing.Point(45, 90);
+            this.textBox_Width.Name = "textBox_Width";
+            this.textBox_Width.Size = new System.Drawing.Size(66, 19);
+            this.textBox_Width.TabIndex = 3;
+            // 
+            // label_Height
+            // 
+            this.label_Height.AutoSize = true;
+            this.label_Height.Location = new System.Drawing.Point(133, 93);
+            this.label_Height.Name = "label_Height";
+            this.label_Height.Size = new System.Drawing.Size(25, 12);
+            this.label_Height.TabIndex = 13;
+            this.label_Height.Text = "高さ";
+            // 
+            // textBox_Height
+            // 
+            this.textBox_Height.Location = new System.Drawing.Point(170, 90);
+            this.textBox_Height.Name = "textBox_Height";
+            this.textBox_Height.Size = new System.Drawing.Size(66, 19);
+            this.textBox_Height.TabIndex = 4;
+            // 
+            // checkBox_Load
+            // 
+            this.checkBox_Load.AutoSize = true;
+            this.checkBox_Load.Location = new System.Drawing.Point(14, 117);
+            this.checkBox_Load.Name = "checkBox_Load";
+            this.checkBox_Load.Size = new System.Drawing.Size(180, 16);
+            this.checkBox_Load.TabIndex = 5;
+            this.checkBox_Load.Text = "遅延読み込み（loading=\"lazy\"）";
+            this.checkBox_Load.UseVisualStyleBackColor = true;
+            // 
+            // style
+            // 
+            this.style.Location = new System.Drawing.Point(14, 142);
+            this.style.Name = "style";
+            this.style.Size = new System.Drawing.Size(97, 23);
+            this.style.TabIndex = 6;
+            this.style.Text = "style属性";
+            this.style.UseVisualStyleBackColor = true;
+            this.style.Click += new System.EventHandler(this.style_Click);
+            // 
+            // class_id
+            // 
+            this.class_id.Location = new System.Drawing.Point(14, 171);
+            this.class_id.Name = "class_id";
+            this.class_id.Size = new System.Drawing.Size(97, 23);
+            this.class_id.TabIndex = 7;
+            this.class_id.Text = "クラス/IDの指定";
+            this.class_id.UseVisualStyleBackColor = true;
+            this.class_id.Click += new System.EventHandler(this.class_id_Click);
+            // 
+            // OK
+            // 
+            this.OK.Location = new System.Drawing.Point(161, 142);
+            this.OK.Name = "OK";
+            this.OK.Size = new System.Drawing.Size(75, 23);
+            this.OK.TabIndex = 8;
+            this.OK.Text = "OK";
+            this.OK.UseVisualStyleBackColor = true;
+            this.OK.Click += new System.EventHandler(this.OK_Click);
+            // 
+            // cancel
+            // 
+            this.cancel.Location = new System.Drawing.Point(161, 171);
+            this.cancel.Name = "cancel";
+            this.cancel.Size = new System.Drawing.Size(75, 23);
+            this.cancel.TabIndex = 9;
+            this.cancel.Text = "キャンセル";
+            this.cancel.UseVisualStyleBackColor = true;
+            this.cancel.Click += new System.EventHandler(this.cancel_Click);
+            // 
+            // ImgForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(250, 206);
+            this.Controls.Add(this.cancel);
+            this.Controls.Add(this.OK);
+            this.Controls.Add(this.class_id);
+            this.Controls.Add(this.style);
+            this.Controls.Add(this.checkBox_Load);
+            this.Controls.Add(this.textBox_Height);
+            this.Controls.Add(this.label_Height);
+            this.Controls.Add(this.textBox_Width);
+            this.Controls.Add(this.label_Width);
+            this.Controls.Add(this.textBox_Alt);
+            this.Controls.Add(this.label_Alt);
+            this.Controls.Add(this.button_File);
+            this.Controls.Add(this.textBox_Src);
+            this.Controls.Add(this.label_Src);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "ImgForm";
+            this.ShowIcon = false;
+            this.Text = "画像の挿入";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label label_Src;
+        private System.Windows.Forms.TextBox textBox_Src;
+        private System.Windows.Forms.Button button_File;
+        private System.Windows.Forms.Label label_Alt;
+        private System.Windows.Forms.TextBox textBox_Alt;
+        private System.Windows.Forms.Label label_Width;
+        private System.Windows.Forms.TextBox textBox_Width;
+        private System.Windows.Forms.Label label_Height;
+        private System.Windows.Forms.TextBox textBox_Height;
+        private System.Windows.Forms.CheckBox checkBox_Load;
+        private System.Windows.Forms.Button style;
+        private System.Windows.Forms.Button class_id;
+        private System.Windows.Forms.Button OK;
+        private System.Windows.Forms.Button cancel;
+    }
+}

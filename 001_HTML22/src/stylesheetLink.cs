@@ -1,0 +1,42 @@
+using System;
+using System.Windows.Forms;
+
+namespace _HTMLエディター2._2
+{
+    public partial class stylesheetLink : Form
+    {
+        public stylesheetLink()
+        {
+            InitializeComponent();
+        }
+
+        // The complete tag, e.g. <link rel="stylesheet" href="style.css">; the caller inserts it as is.
+        public string StyleSheetLink { get; private set; }
+
+        private void OK_Click(object sender, EventArgs e)
+        {
+            StyleSheetLink = $"<link rel=\"stylesheet\" href=\"{textBox_Path.Text}\">";
+            DialogResult = DialogResult.OK;
+            Close();
+        }
+
+        private void cancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+            Close();
+        }
+
+        // CSSファイルを選ぶ（フルパスが入る）
+        private void button_File_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog f = new OpenFileDialog())
+            {
+                f.Filter = "スタイルシート (*.css)|*.css|すべてのファイル (*.*)|*.*";
+                if (f.ShowDialog() == DialogResult.OK)
+                {
+                    textBox_Path.Text = f.FileName;
+                }
+            }
+        }
+    }
+}
