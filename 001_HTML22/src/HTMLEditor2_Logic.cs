@@ -343,10 +343,10 @@ namespace _HTMLエディター2._2
             int charCount = textBox1.Text.Length;
 
             // ステータスバーに行数と文字数を表示
-            statusLineCount.Text = $"行数: {lineCount}";
+            statusLineCount?.Text = $"行数: {lineCount}";
             // Lines.Count is at least 1 even for an empty buffer, so an empty page shows 1 line
             // and 0 characters.
-            statusCharCount.Text = $"文字数: {charCount}";
+            statusCharCount?.Text = $"文字数: {charCount}";
 
             // テキストが変更されたことを示す
             if (!isTextChanged)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
-using _HTMLエディター2._2.ClassAdditional;
 using _HTMLエディター2._2.Dialog;
 using SearchOption = System.IO.SearchOption;
 

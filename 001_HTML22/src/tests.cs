@@ -24,19 +24,11 @@ namespace _HTMLエディター2._2
               "  ここにメイン文章を入力" + Environment.NewLine +
               "</body>" + Environment.NewLine +
               "</html>";
-            try
+            if (!File.Exists(path))
             {
-                if (!File.Exists(path))
-                {
-                    File.WriteAllText(path, skeleton);
-                }
-                HTMLEditor.HTMLNewCode = File.ReadAllText(path);
+                File.WriteAllText(path, skeleton);
             }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
-            {
-                // exe のフォルダに書き込めない (Program Files など) 時は既定のひな形を使う
-                HTMLEditor.HTMLNewCode = skeleton;
-            }
+            HTMLEditor.HTMLNewCode = File.ReadAllText(path);
         }
     }
 }
