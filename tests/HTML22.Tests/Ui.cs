@@ -1,6 +1,8 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,18 +18,7 @@ namespace HTML22.Tests
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         /// <summary>Runs act on the next shown form of type T (from the loop of a modal dialog).</summary>
-        public static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            EventHandler h = null;
-            h = (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                Application.Idle -= h;
-                act(f);
-            };
-            Application.Idle += h;
-        }
+        public static void WhenShown<T>(Action<T> act) where T : Form => WhenShown<T>(x => true, act);
 
         /// <summary>A private field (control or value) of an object.</summary>
         public static T Get<T>(object o, string name)
@@ -47,5 +38,84 @@ namespace HTML22.Tests
         }
 
         public static void Click(object form, string button) => Get<Button>(form, button).PerformClick();
+
+        /// <summary>Clicks a menu item or tool bar button of a form.</summary>
+        public static void Item(object form, string item) => Get<ToolStripItem>(form, item).PerformClick();
+
+        /// <summary>The program's settings (Properties.Settings.Default).</summary>
+        public static ApplicationSettingsBase Settings =>
+            (ApplicationSettingsBase)typeof(_HTMLエディター2._2.HTMLEditor).Assembly
+                .GetType("_HTMLエディター2._2.Properties.Settings").GetProperty("Default").GetValue(null);
+
+        /// <summary>The main form, up and shown, on default settings past the first run.</summary>
+        public static _HTMLエディター2._2.HTMLEditor Editor()
+        {
+            Settings.Reset();
+            Settings["FirstRun"] = false;
+            var f = new _HTMLエディター2._2.HTMLEditor();
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>Closes the main form without its save question.</summary>
+        public static void Close(Form editor)
+        {
+            Set(editor, "isTextChanged", false);
+            editor.Close();
+            editor.Dispose();
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, Any);
+                if (f != null) { f.SetValue(o, value); return; }
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>Answers the next message box; returns a box that receives its text.</summary>
+        public static StrongBox<string> Answer(DialogResult answer)
+        {
+            var text = new StrongBox<string>();
+            WhenShown<Form>(f => f.GetType().Name == "MessageBoxForm", f =>
+            {
+                text.Value = Get<string>(f, "msgbox_text");
+                f.DialogResult = answer;
+            });
+            return text;
+        }
+
+        /// <summary>Runs act on the next shown common dialog (file, colour, font) of type T with its window.</summary>
+        public static void WhenCommon<T>(Action<T, Form> act) where T : CommonDialog
+        {
+            WhenShown<Form>(f => f.GetType().Name == "DialogForm" && Get<CommonDialog>(f, "owner") is T,
+                f => act((T)Get<CommonDialog>(f, "owner"), f));
+        }
+
+        /// <summary>Types a path into the next file dialog and presses its open/save button.</summary>
+        public static void PickFile(string path)
+        {
+            WhenCommon<FileDialog>((d, f) =>
+            {
+                Get<ComboBox>(d, "fileNameComboBox").Text = path;
+                Get<Button>(d, "openSaveButton").PerformClick();
+            });
+        }
+
+        static void WhenShown<T>(Func<T, bool> which, Action<T> act) where T : Form
+        {
+            EventHandler h = null;
+            h = (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && which(x));
+                if (f == null) return;
+                Application.Idle -= h;
+                act(f);
+            };
+            Application.Idle += h;
+        }
     }
 }
