@@ -28,7 +28,7 @@ namespace ScintillaNET
         // The autocomplete list: null when none is shown. acStart is where the text it replaces starts.
         ListBox acList;
         int acStart;
-        char eatChar; // the Enter or Tab that picked an item must not be typed as well
+        char eatChar; // an Enter or Tab already handled on its key must not be typed as well
 
         public Scintilla()
         {
@@ -284,7 +284,7 @@ namespace ScintillaNET
         // ---- Keyboard and mouse ----
 
         /// <summary>KeyDown is raised first; then an open list takes Up/Down/PageUp/PageDown,
-        /// Enter/Tab (pick) and Esc (cancel). Ctrl+Z/Ctrl+Y undo and redo.</summary>
+        /// Enter/Tab (pick) and Esc (cancel). Tab inserts '\t'; Ctrl+Z/Ctrl+Y undo and redo.</summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
             eatChar = '\0';
@@ -308,6 +308,13 @@ namespace ScintillaNET
                     default: return;
                 }
                 acList.SelectedIndex = Math.Max(0, Math.Min(acList.Items.Count - 1, i));
+                e.SuppressKeyPress = true;
+            }
+            else if (e.KeyCode == Keys.Tab && e.Modifiers == Keys.None && !ReadOnly)
+            {
+                // Inserted here: Mono's TextBox inserts Tab on the key, not on its character.
+                eatChar = '\t';
+                ReplaceSelection("\t");
                 e.SuppressKeyPress = true;
             }
             else if (e.Control && !e.Alt && (e.KeyCode == Keys.Z || e.KeyCode == Keys.Y))
