@@ -127,6 +127,10 @@ namespace _HTMLエディター2._2
                 LinkTitleION = true;
                 
             }
+            else
+            {
+                LinkTitleION = false;
+            }
         }
 
         private void class_id_Click(object sender, EventArgs e)

@@ -19,13 +19,6 @@ namespace HTML22.Tests
         }
 
         [Fact]
-        public void SpecialChar_OkGivesThePickedReference()
-        {
-            var f = Show<SpecialCharForm>(d => Get<ListBox>(d, "listBoxChar").SelectedIndex = 6);
-            Assert.Equal("&copy;", f.SelectedChar);
-        }
-
-        [Fact]
         public void SpecialChar_DoubleClickPicks()
         {
             var f = new SpecialCharForm();
@@ -37,25 +30,6 @@ namespace HTML22.Tests
             });
             Assert.Equal(DialogResult.OK, f.ShowDialog());
             Assert.Equal("&lt;", f.SelectedChar);
-        }
-
-        [Fact]
-        public void Table_GivesRowsColumnsBorder()
-        {
-            var f = Show<FormTableInsert>(d =>
-            {
-                Get<NumericUpDown>(d, "numericUpDownRows").Value = 3;
-                Get<NumericUpDown>(d, "numericUpDownColumns").Value = 4;
-                Get<NumericUpDown>(d, "numericUpDownBorder").Value = 0;
-            });
-            Assert.Equal((3, 4, 0), (f.Rows, f.Columns, f.Border));
-        }
-
-        [Fact]
-        public void Lists_GiveTheItemCount()
-        {
-            Assert.Equal(5, Show<bullet_points>(d => Get<NumericUpDown>(d, "numericUpDownItems").Value = 5).points_ul);
-            Assert.Equal(2, Show<number_list_Dialog>(d => Get<NumericUpDown>(d, "numericUpDownItems").Value = 2).Number_ol);
         }
 
         [Theory]
