@@ -917,7 +917,7 @@ namespace _HTMLエディター2._2
                 {
                     Color selectedColor = colorDialog.Color;
                     string htmlColor = ColorTranslator.ToHtml(selectedColor);
-                    HTMLEditorController.WrapSelectionDivTag(textBox1, "span style=\"color: " + htmlColor + ";\"", textBox1.SelectedText);
+                    HTMLEditorController.WrapSelectionSpanTag(textBox1, "span style=\"color: " + htmlColor + ";\"", textBox1.SelectedText);
                 }
             }
         }
@@ -933,7 +933,7 @@ namespace _HTMLエディター2._2
                 {
                     Color selectedColor = colorDialog.Color;
                     string htmlColor = ColorTranslator.ToHtml(selectedColor);
-                    HTMLEditorController.WrapSelectionDivTag(textBox1, "span style=\"background-color: " + htmlColor + ";\"", textBox1.SelectedText);
+                    HTMLEditorController.WrapSelectionSpanTag(textBox1, "span style=\"background-color: " + htmlColor + ";\"", textBox1.SelectedText);
                 }
 
             }
@@ -952,8 +952,8 @@ namespace _HTMLエディター2._2
                     string htmlFontSize = fontSizeForm.FontSizeText;
                     string htmlFontSizeunit = fontSizeForm.FontSizeList;
 
-                    // Unlike the other wrap calls, this string begins with '<'.
-                    HTMLEditorController.WrapSelectionDivTag(textBox1, "<span style=\"font-size: " + htmlFontSize + htmlFontSizeunit + ";\"", textBox1.SelectedText);
+                    // Like the other span wraps, the string has no '<'; the helper adds it.
+                    HTMLEditorController.WrapSelectionSpanTag(textBox1, "span style=\"font-size: " + htmlFontSize + htmlFontSizeunit + ";\"", textBox1.SelectedText);
                 }
             }
         }

@@ -930,6 +930,8 @@ namespace _HTMLエディター2._2
             this.Menu1_StyleLink.Size = new System.Drawing.Size(281, 22);
             this.Menu1_StyleLink.Text = "スタイルシートにリンク";
             this.Menu1_StyleLink.Click += new System.EventHandler(this.Menu1_StyleLink_Click);
+            this.Menu1_StyleLink.MouseEnter += new System.EventHandler(this.Menu1_StyleLink_MouseEnter);
+            this.Menu1_StyleLink.MouseLeave += new System.EventHandler(this.Menu1_StyleLink_MouseLeave);
             // 
             // Menu1_Style
             // 
@@ -940,6 +942,8 @@ namespace _HTMLエディター2._2
             this.Menu1_Style.Size = new System.Drawing.Size(281, 22);
             this.Menu1_Style.Text = "style属性の挿入";
             this.Menu1_Style.Click += new System.EventHandler(this.Menu1_Style_Click);
+            this.Menu1_Style.MouseEnter += new System.EventHandler(this.Menu1_Style_MouseEnter);
+            this.Menu1_Style.MouseLeave += new System.EventHandler(this.Menu1_Style_MouseLeave);
             // 
             // Menu1_SPAN
             // 
