@@ -218,6 +218,7 @@ namespace _HTMLエディター2._2
                 // Cleared after loading so that change tracking raised by the new text does not
                 // mark the file as edited.
                 isTextChanged = false;
+                Text = originalTitle + originalVersion;
                 // The preview window is optional and is only refreshed when one exists.
                 if (previewForm != null)
                 {

@@ -80,6 +80,7 @@ namespace _HTMLエディター2._2
                 { Menu1_OpenFile,       Information_OpenFile},
                 { Menu1_Save2,          Information_Save},
                 { Menu1_Save,           Information_SaveAs},
+                { Menu1_HTMLFile,       Information_OpenWebBrowser},
                 { Menu1_exit,           Information_exit},
                 { Menu1_Undo,           Information_Undo},
                 { Menu1_Redo,           Information_Redo},
