@@ -353,7 +353,7 @@ namespace _HTMLエディター2._2 {
                             replace.SearchText = ReplaceBar_SearchText.Text;
                             DialogResult replaceDialogResult = replace.ShowDialog();
                             // 置換開始位置と終了位置を更新
-                            int replaceStart = 0;
+                            int replaceStart = foundIndex;
                             if (replaceDialogResult == DialogResult.Yes) {
                                 // 見つかったテキストを置換
                                 textBox1.ReplaceTarget(replaceText);
