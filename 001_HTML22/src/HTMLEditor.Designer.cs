@@ -488,6 +488,8 @@ namespace _HTMLエディター2._2 {
             System.Windows.Forms.MessageBox.Show("ファイルマネージャーを非表示に切り替えます。「表示」メニューから、再表示ができます。");
             splitContainer1.Panel1Collapsed = true;
             splitContainer1.Panel1.Hide();
+            Menu1_OpenFileManager.CheckState = CheckState.Unchecked;
+            Properties.Settings.Default.DisplayFileManager = false;
         }
 
         private void FileManager_ComboboxURL_KeyDown(object sender, KeyEventArgs e) {
@@ -633,7 +635,7 @@ namespace _HTMLエディター2._2 {
 
         private void FileManagerContext_DeleteNodes_Click(object sender, EventArgs e) {
             if (treeView1.SelectedNode != null) {
-                treeView1.Nodes.Remove(treeView1.SelectedNode);
+                treeView1.SelectedNode.Remove(); // 子ノードも外す (Mono の Nodes.Remove は最上位しか探さない)
             }
         }
 
