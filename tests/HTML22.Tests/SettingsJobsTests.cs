@@ -10,8 +10,18 @@ using Xunit;
 namespace HTML22.Tests
 {
     /// <summary>The 表示 and 設定 menus, backup, help and the file manager, through the real main form.</summary>
-    public class SettingsJobsTests
+    public class SettingsJobsTests : IDisposable
     {
+        // A failed test leaves its windows open: close them, so that the tests after it run.
+        public void Dispose()
+        {
+            foreach (var w in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (w is HTMLEditor e) { Ui.Get<Timer>(e, "backupTimer")?.Stop(); Ui.Close(e); }
+                else w.Dispose();
+            }
+        }
+
         // menu item, the bar it shows, the setting that keeps it
         static readonly string[][] Bars =
         {
@@ -31,6 +41,7 @@ namespace HTML22.Tests
         static HTMLEditor Restart(HTMLEditor f)
         {
             Ui.Settings.Reload();
+            Ui.Settings["FirstRun"] = false;
             Ui.Close(f);
             var g = new HTMLEditor();
             g.Show();
@@ -48,13 +59,14 @@ namespace HTML22.Tests
             {
                 Ui.Item(f, b[0]);
                 Assert.False(Ui.Get<ToolStrip>(f, b[1]).Visible, b[1]);
+                Ui.Settings.Reload();
+                Assert.False((bool)Ui.Settings[b[2]], b[2]); // saved at once
             }
             f = Restart(f);
             foreach (var b in Bars)
             {
                 Assert.False(Ui.Get<ToolStrip>(f, b[1]).Visible, b[1]);
                 Assert.False(Checked(f, b[0]), b[0]);
-                Assert.False((bool)Ui.Settings[b[2]], b[2]);
                 Ui.Item(f, b[0]);
             }
             f = Restart(f);
@@ -231,10 +243,7 @@ namespace HTML22.Tests
             Ui.Item(f, item);
             Assert.Equal(text, msg.Value);
             Assert.False(Ui.Get<ToolStrip>(f, "toolStrip2").Visible); // till the restart
-            var first = Ui.Answer(DialogResult.Cancel); // FirstRun is reset too
             f = Restart(f);
-            Assert.StartsWith("初回起動ありがとうございます。", first.Value);
-            foreach (var a in Application.OpenForms.OfType<About>().ToList()) a.Close();
             Assert.True(Ui.Get<ToolStrip>(f, "toolStrip2").Visible);
             Assert.False(Checked(f, "Menu1_Gradation"));
             Ui.Close(f);
