@@ -12,6 +12,8 @@ namespace HTML22.Tests
     /// <summary>The 表示 and 設定 menus, backup, help and the file manager, through the real main form.</summary>
     public class SettingsJobsTests : IDisposable
     {
+        string dir; // the test's folder for the file manager
+
         // A failed test leaves its windows open: close them, so that the tests after it run.
         public void Dispose()
         {
@@ -20,6 +22,7 @@ namespace HTML22.Tests
                 if (w is HTMLEditor e) { Ui.Get<Timer>(e, "backupTimer")?.Stop(); Ui.Close(e); }
                 else w.Dispose();
             }
+            if (dir != null) Directory.Delete(dir, true);
         }
 
         // menu item, the bar it shows, the setting that keeps it
@@ -339,15 +342,14 @@ namespace HTML22.Tests
             Ui.Close(f);
         }
 
-        // A folder with a.html, b.txt and sub/c.html.
-        static string Folder()
+        // dir: a folder with a.html, b.txt and sub/c.html.
+        void Folder()
         {
-            var d = Path.Combine(Path.GetTempPath(), "fm_" + Guid.NewGuid().ToString("N").Substring(0, 8));
-            Directory.CreateDirectory(Path.Combine(d, "sub"));
-            File.WriteAllText(Path.Combine(d, "a.html"), "<p>a</p>");
-            File.WriteAllText(Path.Combine(d, "b.txt"), "b");
-            File.WriteAllText(Path.Combine(d, "sub", "c.html"), "<p>c</p>");
-            return d;
+            dir = Path.Combine(Path.GetTempPath(), "fm_" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            Directory.CreateDirectory(Path.Combine(dir, "sub"));
+            File.WriteAllText(Path.Combine(dir, "a.html"), "<p>a</p>");
+            File.WriteAllText(Path.Combine(dir, "b.txt"), "b");
+            File.WriteAllText(Path.Combine(dir, "sub", "c.html"), "<p>c</p>");
         }
 
         // Types the folder into the path box and presses Enter; returns the root node.
@@ -368,7 +370,7 @@ namespace HTML22.Tests
         [Fact]
         public void The_file_manager_shows_the_folder_and_opens_an_html_file_on_double_click()
         {
-            var dir = Folder();
+            Folder();
             var f = Ui.Editor();
             Assert.Equal(VersionInfo.AppDirectory, Ui.Get<TreeView>(f, "treeView1").Nodes[0].Tag);
             var root = Load(f, dir);
@@ -389,13 +391,12 @@ namespace HTML22.Tests
             Assert.Equal("選択したファイルを、既定のソフトウェアで開きます。問題ありませんか？。", msg.Value);
             Assert.Equal("<p>a</p>", tb.Text);
             Ui.Close(f);
-            Directory.Delete(dir, true);
         }
 
         [Fact]
         public void The_file_manager_picks_a_folder_and_reloads_it()
         {
-            var dir = Folder();
+            Folder();
             var f = Ui.Editor();
             Ui.PickFile(Path.Combine(dir, "sub", "フォルダの選択"));
             Ui.Click(f, "FileManager_OpenFolderDialog");
@@ -406,13 +407,12 @@ namespace HTML22.Tests
             Ui.Click(f, "FileManager_Update");
             Assert.Equal(new[] { "c.html", "d.html" }, Names(tree.Nodes[0]));
             Ui.Close(f);
-            Directory.Delete(dir, true);
         }
 
         [Fact]
         public void The_file_manager_right_click_menu()
         {
-            var dir = Folder();
+            Folder();
             var f = Ui.Editor();
             var tree = Ui.Get<TreeView>(f, "treeView1");
             var root = Load(f, dir);
@@ -442,7 +442,6 @@ namespace HTML22.Tests
             Ui.Item(f, "FileManagerContext_OpenFolder");
             Assert.Equal("sub", tree.Nodes.Cast<TreeNode>().Single().Text);
             Ui.Close(f);
-            Directory.Delete(dir, true);
         }
     }
 }
