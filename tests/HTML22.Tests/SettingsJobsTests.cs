@@ -82,6 +82,28 @@ namespace HTML22.Tests
         }
 
         [Fact]
+        public void A_first_session_that_changes_one_setting_keeps_the_defaults_of_the_others()
+        {
+            // no user.config yet (Mono keeps it in LocalApplicationData/<company>/HTML22.Tests*/)
+            Ui.Settings.Reset(); // written, so that it is there to remove
+            var data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (var d in Directory.GetDirectories(data).SelectMany(c => Directory.GetDirectories(c, "HTML22.Tests*")))
+                File.Delete(Path.Combine(d, "user.config"));
+            Ui.Settings.Reload();
+            Ui.Settings["FirstRun"] = false;
+            var f = new HTMLEditor();
+            f.Show();
+            Ui.Item(f, "Menu1_2");
+            f = Restart(f);
+            Assert.Equal("MS Gothic", Ui.Settings["FontFamily"]);
+            Assert.Equal("Memory", Ui.Settings["PreviewMode"]);
+            Assert.Equal(Color.White, Ui.Settings["TextBox1_BackGroundColor"]);
+            Assert.Equal(Color.Blue, Ui.Get<Scintilla>(f, "textBox1").Styles[Style.Html.Tag].ForeColor);
+            Assert.False(Ui.Get<ToolStrip>(f, "toolStrip2").Visible);
+            Ui.Close(f);
+        }
+
+        [Fact]
         public void The_file_manager_is_hidden_and_shown_from_the_menu_and_the_label_and_stays_so()
         {
             var f = Ui.Editor();
@@ -119,31 +141,25 @@ namespace HTML22.Tests
             Ui.Close(f);
         }
 
-        [Theory]
-        [InlineData("Menu1_setting")]
-        [InlineData("Menu1_Font")]
-        public void The_font_picked_is_saved_and_shown_in_the_editor(string item)
-        {
-            var f = Ui.Editor();
-            Ui.WhenCommon<FontDialog>((d, w) => { d.Font = new Font(FontFamily.GenericMonospace, 14); w.DialogResult = DialogResult.OK; });
-            Ui.Item(f, item);
-            Ui.Settings.Reload();
-            Assert.Equal(FontFamily.GenericMonospace.Name, Ui.Settings["FontFamily"]);
-            Assert.Equal(14, Ui.Settings["FontSize"]);
-            var style = Ui.Get<Scintilla>(f, "textBox1").Styles[Style.Default];
-            Assert.Equal(FontFamily.GenericMonospace.Name, style.Font);
-            Assert.Equal(14, style.Size);
-            Ui.Close(f);
-        }
-
         [Fact]
-        public void A_cancelled_font_dialog_changes_nothing()
+        public void The_font_picked_is_saved_and_shown_in_the_editor_and_a_cancelled_one_changes_nothing()
         {
             var f = Ui.Editor();
-            Ui.WhenCommon<FontDialog>((d, w) => { d.Font = new Font(FontFamily.GenericMonospace, 14); w.DialogResult = DialogResult.Cancel; });
+            var style = Ui.Get<Scintilla>(f, "textBox1").Styles[Style.Default];
+            string mono = FontFamily.GenericMonospace.Name;
+            Ui.WhenCommon<FontDialog>((d, w) => { d.Font = new Font(mono, 14); w.DialogResult = DialogResult.OK; });
+            Ui.Item(f, "Menu1_setting");
+            Ui.Settings.Reload();
+            Assert.Equal(mono, Ui.Settings["FontFamily"]);
+            Assert.Equal(14, Ui.Settings["FontSize"]);
+            Assert.Equal(mono, style.Font);
+            Assert.Equal(14, style.Size);
+            bool asked = false;
+            Ui.WhenCommon<FontDialog>((d, w) => { asked = true; d.Font = new Font(mono, 20); w.DialogResult = DialogResult.Cancel; });
             Ui.Item(f, "Menu1_Font");
-            Assert.Equal(10, Ui.Get<Scintilla>(f, "textBox1").Styles[Style.Default].Size);
-            Assert.Equal(10, Ui.Settings["FontSize"]);
+            Assert.True(asked);
+            Assert.Equal(14, style.Size);
+            Assert.Equal(14, Ui.Settings["FontSize"]);
             Ui.Close(f);
         }
 
