@@ -324,6 +324,7 @@ namespace _HTMLエディター2._2
             textBox1.Text = File.ReadAllText(FilePath);
             // Cleared after the text is loaded so the loaded file counts as unchanged.
             isTextChanged = false;
+            Text = originalTitle + originalVersion;
             if (previewForm != null)
             {
                 previewForm.UpdatePreviewEditorBrowser();

@@ -402,6 +402,7 @@ namespace HTML22.Tests
             DoubleClick(f, a);
             Assert.Equal("<p>a</p>", tb.Text);
             Assert.Equal(Path.Combine(dir, "a.html"), Ui.Get<string>(f, "currentFilePath"));
+            Assert.Equal("@HTMLEditor2.6", f.Text);
             msg = Ui.Answer(DialogResult.Cancel); // other files go to their default program
             DoubleClick(f, root.Nodes.Cast<TreeNode>().Single(n => n.Text == "b.txt"));
             Assert.Equal("選択したファイルを、既定のソフトウェアで開きます。問題ありませんか？。", msg.Value);
