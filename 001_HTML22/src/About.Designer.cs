@@ -42,7 +42,6 @@ namespace _HTMLエディター2._2
             this.labelName.Name = "labelName";
             this.labelName.Size = new System.Drawing.Size(130, 21);
             this.labelName.TabIndex = 1;
-            this.labelName.Text = "@HTMLEditor";
             // 
             // labelVersion
             // 

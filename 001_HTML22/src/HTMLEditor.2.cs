@@ -501,7 +501,7 @@ namespace _HTMLエディター2._2
                             {
                                 // A new instance is started before this one exits, so for a short
                                 // time two processes run at once.
-                                Process.Start(Process.GetCurrentProcess().MainModule.FileName);
+                                Process.Start(Application.ExecutablePath);
                                 Application.Exit();
                             }
                         }

@@ -337,7 +337,7 @@ namespace _HTMLエディター2._2
                         }
 
                         // ソフトの再起動
-                        Process.Start(Process.GetCurrentProcess().MainModule.FileName);
+                        Process.Start(Application.ExecutablePath);
                         // The new process is started first, then this one exits.
                         Application.Exit();
                     }
@@ -1067,7 +1067,7 @@ namespace _HTMLエディター2._2
                 if (result == DialogResult.OK)
                 {
                     Color selectedColor = colorDialog.Color;
-                    string selectedColorCode = ColorTranslator.ToHtml(selectedColor);
+                    string selectedColorCode = ColorTranslator.ToHtml(Color.FromArgb(selectedColor.ToArgb()));
                     textBox1.ReplaceSelection(selectedColorCode ?? "");
                 }
             }

@@ -786,7 +786,7 @@ namespace _HTMLエディター2._2
             this.Menu1_h3.ShortcutKeys = ((System.Windows.Forms.Keys)(((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.RButton)
                         | System.Windows.Forms.Keys.ShiftKey)
                         | System.Windows.Forms.Keys.Space)
-                        | System.Windows.Forms.Keys.Alt)));
+                        | System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Alt)));
             this.Menu1_h3.Size = new System.Drawing.Size(243, 22);
             this.Menu1_h3.Text = "中見出し(&3)";
             this.Menu1_h3.Click += new System.EventHandler(this.Menu1_h3_Click);

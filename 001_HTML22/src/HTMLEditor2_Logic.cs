@@ -79,6 +79,7 @@ namespace _HTMLエディター2._2
             // edited. The flag and title are reset after it so the fresh skeleton counts as
             // unchanged.
             textBox1.Text = HTMLNewCode;
+            currentFilePath = null;
             isTextChanged = false;
             // The title is rebuilt without the " *" marker that the change handler appends.
             Text = originalTitle + originalVersion;
@@ -122,6 +123,7 @@ namespace _HTMLエディター2._2
                 if (template.ShowDialog() == DialogResult.OK)
                 {
                     textBox1.Text = template.SelectedTemplate;
+                    currentFilePath = null;
                     isTextChanged = false;
                     Text = originalTitle + originalVersion;
                 }
@@ -345,10 +347,10 @@ namespace _HTMLエディター2._2
             int charCount = textBox1.Text.Length;
 
             // ステータスバーに行数と文字数を表示
-            statusLineCount?.Text = $"行数: {lineCount}";
+            if (statusLineCount != null) statusLineCount.Text = $"行数: {lineCount}";
             // Lines.Count is at least 1 even for an empty buffer, so an empty page shows 1 line
             // and 0 characters.
-            statusCharCount?.Text = $"文字数: {charCount}";
+            if (statusCharCount != null) statusCharCount.Text = $"文字数: {charCount}";
 
             // テキストが変更されたことを示す
             if (!isTextChanged)

@@ -30,7 +30,6 @@ namespace _HTMLエディター2._2
         {
             this.label_Src = new System.Windows.Forms.Label();
             this.textBox_Src = new System.Windows.Forms.TextBox();
-            this.button_File = new System.Windows.Forms.Button();
             this.label_Alt = new System.Windows.Forms.Label();
             this.textBox_Alt = new System.Windows.Forms.TextBox();
             this.label_Width = new System.Windows.Forms.Label();
@@ -59,17 +58,6 @@ namespace _HTMLエディター2._2
             this.textBox_Src.Name = "textBox_Src";
             this.textBox_Src.Size = new System.Drawing.Size(185, 19);
             this.textBox_Src.TabIndex = 0;
-            // 
-            // button_File
-            // 
-            this.button_File.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-            this.button_File.Location = new System.Drawing.Point(205, 23);
-            this.button_File.Name = "button_File";
-            this.button_File.Size = new System.Drawing.Size(31, 20);
-            this.button_File.TabIndex = 1;
-            this.button_File.Text = "...";
-            this.button_File.UseVisualStyleBackColor = true;
-            this.button_File.Click += new System.EventHandler(this.button_File_Click);
             // 
             // label_Alt
             // 
@@ -185,7 +173,6 @@ namespace _HTMLエディター2._2
             this.Controls.Add(this.label_Width);
             this.Controls.Add(this.textBox_Alt);
             this.Controls.Add(this.label_Alt);
-            this.Controls.Add(this.button_File);
             this.Controls.Add(this.textBox_Src);
             this.Controls.Add(this.label_Src);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -203,7 +190,6 @@ namespace _HTMLエディター2._2
 
         private System.Windows.Forms.Label label_Src;
         private System.Windows.Forms.TextBox textBox_Src;
-        private System.Windows.Forms.Button button_File;
         private System.Windows.Forms.Label label_Alt;
         private System.Windows.Forms.TextBox textBox_Alt;
         private System.Windows.Forms.Label label_Width;

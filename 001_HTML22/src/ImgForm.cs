@@ -43,19 +43,6 @@ namespace _HTMLエディター2._2
             Close();
         }
 
-        // 画像ファイルを選ぶ（フルパスが入る）
-        private void button_File_Click(object sender, EventArgs e)
-        {
-            using (OpenFileDialog f = new OpenFileDialog())
-            {
-                f.Filter = "画像ファイル|*.png;*.jpg;*.jpeg;*.gif;*.webp;*.svg;*.bmp;*.ico|すべてのファイル|*.*";
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    textBox_Src.Text = f.FileName;
-                }
-            }
-        }
-
         private void class_id_Click(object sender, EventArgs e)
         {
             using (class_id f = new class_id())

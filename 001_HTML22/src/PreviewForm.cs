@@ -12,9 +12,8 @@ namespace _HTMLエディター2._2
     {
         private string currentFilePath;
         private string tempFilePath;
-        // 最後に表示した HTML と、最後に開いたファイル
+        // 最後に表示した HTML
         private string html;
-        private Uri url;
 
         public PreviewForm()
         {
@@ -40,8 +39,7 @@ namespace _HTMLエディター2._2
             {
                 if (text == tempFilePath)
                 {
-                    url = new Uri(tempFilePath);
-                    webBrowser1.Url = url;
+                    webBrowser1.Url = new Uri(tempFilePath);
                 }
                 return;
             }
@@ -54,8 +52,7 @@ namespace _HTMLエディター2._2
         {
             if (Properties.Settings.Default.PreviewMode == "File" && File.Exists(tempFilePath))
             {
-                url = new Uri(tempFilePath);
-                webBrowser1.Url = url;
+                webBrowser1.Url = new Uri(tempFilePath);
             }
             else
             {

@@ -6,8 +6,8 @@ namespace _HTMLエディター2._2
     // ソフトの基本情報
     public class VersionInfo
     {
-        // The window title is AppName + SoftwareVersion ("@HTMLEditor2.6").
-        public const string AppName = "@HTMLEditor";
+        // アセンブリ名 (About の表示と一時フォルダの名前)
+        public const string AppName = "HTML22";
         public const string SoftwareVersion = "2.6";
 
         //exe存在場所のディレクトリ (Program.cs と同じ求め方)

@@ -25,18 +25,5 @@ namespace _HTMLエディター2._2
             DialogResult = DialogResult.Cancel;
             Close();
         }
-
-        // CSSファイルを選ぶ（フルパスが入る）
-        private void button_File_Click(object sender, EventArgs e)
-        {
-            using (OpenFileDialog f = new OpenFileDialog())
-            {
-                f.Filter = "スタイルシート (*.css)|*.css|すべてのファイル (*.*)|*.*";
-                if (f.ShowDialog() == DialogResult.OK)
-                {
-                    textBox_Path.Text = f.FileName;
-                }
-            }
-        }
     }
 }

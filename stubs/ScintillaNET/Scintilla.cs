@@ -1,6 +1,6 @@
 // Stand-in for the Scintilla.NET package, written for this project: the Scintilla control as a
-// multiline TextBox, with the members the editor's code uses (reference/scintilla.md §8a) and
-// Scintilla's behaviour where the code relies on it (§5). Syntax colouring is not rebuilt.
+// multiline TextBox, with the members the editor's code uses and Scintilla's behaviour where the
+// code relies on it. Syntax colouring is not rebuilt.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -40,12 +40,11 @@ namespace ScintillaNET
             HideSelection = false;
             MaxLength = int.MaxValue;
             WrapMode = WrapMode.None;
+            ContextMenu = null; // Mono's TextBox has a menu of its own, shown before the ContextMenuStrip
             ApplyStyles();
         }
 
         public event EventHandler<CharAddedEventArgs> CharAdded;
-        public event EventHandler<AutoCSelectionEventArgs> AutoCSelection;
-        public event EventHandler<EventArgs> AutoCCancelled;
 
         // ---- Text and lines ----
 
@@ -90,6 +89,9 @@ namespace ScintillaNET
         }
 
         public void ScrollCaret() { Sync(); ScrollToCaret(); }
+
+        /// <summary>Selects the whole text, the caret at its end.</summary>
+        public new void SelectAll() { SetSelection(TextLength, 0); }
 
         /// <summary>Replaces the selection, or inserts at the caret; the caret ends after the text.</summary>
         public void ReplaceSelection(string text)
@@ -175,8 +177,6 @@ namespace ScintillaNET
         public StyleCollection Styles { get { return styles; } }
         public MarginCollection Margins { get { return margins; } }
 
-        public void StyleResetDefault() { styles[Style.Default].Reset(); }
-
         /// <summary>Shows style 32's font, size and background, and style 0's text colour (or 32's).</summary>
         internal void ApplyStyles()
         {
@@ -195,12 +195,9 @@ namespace ScintillaNET
         }
 
         public string LexerName { get; set; }
-        public Lexer Lexer { get; set; }
         public Color EdgeColor { get; set; }
         public Color SelectionBackColor { get; set; }
         public Color SelectionAdditionalTextColor { get; set; }
-        public Color AdditionalCaretForeColor { get; set; }
-        public char AutoCTypeSeparator { get; set; }
 
         // ---- Autocomplete ----
 
@@ -236,7 +233,7 @@ namespace ScintillaNET
             }
         }
 
-        /// <summary>Closes the list without raising AutoCCancelled; nothing happens when none is shown.</summary>
+        /// <summary>Closes the list; nothing happens when none is shown.</summary>
         public void AutoCCancel()
         {
             if (acList == null) return;
@@ -244,14 +241,6 @@ namespace ScintillaNET
             acList = null;
             if (l.Parent != null) l.Parent.Controls.Remove(l);
             l.Dispose();
-        }
-
-        // The user closed the list (Esc, a click in the text, the focus went elsewhere).
-        void AutoCUserCancel()
-        {
-            if (acList == null) return;
-            AutoCCancel();
-            AutoCCancelled?.Invoke(this, EventArgs.Empty);
         }
 
         // Enter, Tab or a double-click: the chosen item replaces the text typed since acStart.
@@ -262,7 +251,6 @@ namespace ScintillaNET
             AutoCCancel();
             Sync();
             int s = Math.Min(acStart, TextLength);
-            AutoCSelection?.Invoke(this, new AutoCSelectionEventArgs(item, s));
             Replace(s, Math.Max(s, caret), item);
             ScrollToCaret();
             Focus();
@@ -304,7 +292,7 @@ namespace ScintillaNET
                         AutoCPick();
                         e.SuppressKeyPress = true;
                         return;
-                    case Keys.Escape: AutoCUserCancel(); e.SuppressKeyPress = true; return;
+                    case Keys.Escape: AutoCCancel(); e.SuppressKeyPress = true; return;
                     default: return;
                 }
                 acList.SelectedIndex = Math.Max(0, Math.Min(acList.Items.Count - 1, i));
@@ -342,7 +330,7 @@ namespace ScintillaNET
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            AutoCUserCancel();
+            AutoCCancel();
             base.OnMouseDown(e);
         }
 
@@ -351,7 +339,7 @@ namespace ScintillaNET
             base.OnLostFocus(e);
             // The list takes the focus for a moment when clicked; cancel only if it went elsewhere.
             if (acList != null && IsHandleCreated)
-                BeginInvoke((Action)(() => { if (acList != null && !Focused && !acList.Focused) AutoCUserCancel(); }));
+                BeginInvoke((Action)(() => { if (acList != null && !Focused && !acList.Focused) AutoCCancel(); }));
         }
 
         protected override void OnTextChanged(EventArgs e)

@@ -1,6 +1,6 @@
 // Stand-in for the Scintilla.NET package, written for this project: the small types that go with the
 // Scintilla control (styles, margins, lines, enums, event arguments). The control itself runs on a
-// TextBox (Scintilla.cs). Only what the editor's code uses is here (reference/scintilla.md §8a).
+// TextBox (Scintilla.cs). Only what the editor's code uses is here.
 using System;
 using System.Drawing;
 
@@ -26,21 +26,12 @@ namespace ScintillaNET
         public Color ForeColor { get { return fore; } set { fore = value.IsEmpty ? Color.Black : value; ForeSet = true; Changed(); } }
         public Color BackColor { get { return back; } set { back = value.IsEmpty ? Color.White : value; Changed(); } }
 
-        internal void Reset()
-        {
-            font = "Verdana"; size = 10; fore = Color.Black; back = Color.White; ForeSet = false;
-            Changed();
-        }
-
         void Changed() { if (index == Default || index == Html.Default) owner.ApplyStyles(); }
 
         /// <summary>Style numbers of the HTML lexer.</summary>
         public static class Html
         {
-            public const int Default = 0, Tag = 1, TagUnknown = 2, Attribute = 3, AttributeUnknown = 4,
-                Number = 5, DoubleString = 6, SingleString = 7, Other = 8, Comment = 9, Entity = 10,
-                TagEnd = 11, XmlStart = 12, XmlEnd = 13, Script = 14, Asp = 15, AspAt = 16, CData = 17,
-                Question = 18, Value = 19, XcComment = 20;
+            public const int Default = 0, Tag = 1, Attribute = 3, DoubleString = 6, Comment = 9;
         }
     }
 
@@ -99,8 +90,6 @@ namespace ScintillaNET
     [Flags]
     public enum SearchFlags { None = 0 }
 
-    public enum Lexer { Container = 0, Null = 1, Html = 4 }
-
     public class CharAddedEventArgs : EventArgs
     {
         public CharAddedEventArgs(int ch) { Char = ch; }
@@ -108,12 +97,6 @@ namespace ScintillaNET
         public int Char { get; private set; }
     }
 
-    public class AutoCSelectionEventArgs : EventArgs
-    {
-        internal AutoCSelectionEventArgs(string text, int position) { Text = text; Position = position; }
-        /// <summary>The item chosen.</summary>
-        public string Text { get; private set; }
-        /// <summary>Where the text it replaces starts.</summary>
-        public int Position { get; private set; }
-    }
+    /// <summary>The arguments of an autocomplete pick; the editor's handler reads none of them.</summary>
+    public class AutoCSelectionEventArgs : EventArgs { }
 }

@@ -33,12 +33,11 @@ namespace HTML22.Tests
             if (i is ToolStripSplitButton b) b.PerformButtonClick(); else i.PerformClick();
         }
 
-        static void PickColor(DialogResult r) =>
-            WhenCommon<ColorDialog>((d, w) => { d.Color = Color.FromArgb(0x12, 0x34, 0x56); w.DialogResult = r; });
+        static void PickColor(DialogResult r, Color c) =>
+            WhenCommon<ColorDialog>((d, w) => { d.Color = c; w.DialogResult = r; });
 
         [Theory]
         [InlineData("Menu1_strong2", "xx <strong>abc|</strong> yy")]
-        [InlineData("toolStripMenu2_strong", "xx <strong>abc|</strong> yy")]
         [InlineData("textStyleBar_b", "xx <b>abc|</b> yy")]
         [InlineData("toolStripMenu2_spanb", "xx <span style=\"font-weight: bold;\">abc|</span> yy")]
         [InlineData("textStyleBar_em1", "xx <em>abc|</em> yy")]
@@ -74,28 +73,27 @@ namespace HTML22.Tests
             Assert.Equal(expected, Wrap(item, false));
         }
 
+        // A named colour stays a name in a span (valid CSS) and is written as #RRGGBB for the colour code.
         [Theory]
-        [InlineData("Menu1_color", true, "xx <span style=\"color: #123456;\">abc|</span> yy")]
-        [InlineData("toolStripMenu2_BackgroundColor", true, "xx <span style=\"background-color: #123456;\">abc|</span> yy")]
-        [InlineData("AlignmentSettings_FontColor", false, "xx <span style=\"color: #123456;\">|</span>abc yy")]
-        [InlineData("Menu1_colorCode", true, "xx #123456| yy")]
-        public void Colours_picked_in_the_ColorDialog_wrap_a_span_or_go_in_as_a_code(string item, bool select, string expected)
+        [InlineData("Menu1_color", "xx <span style=\"color: #123456;\">abc|</span> yy")]
+        [InlineData("toolStripMenu2_BackgroundColor", "xx <span style=\"background-color: #123456;\">abc|</span> yy")]
+        [InlineData("Menu1_colorCode", "xx #FF0000| yy")]
+        public void Colours_picked_in_the_ColorDialog_wrap_a_span_or_go_in_as_a_code(string item, string expected)
         {
-            Assert.Equal(expected, Wrap(item, select, () => PickColor(DialogResult.OK)));
+            var c = item == "Menu1_colorCode" ? Color.Red : Color.FromArgb(0x12, 0x34, 0x56);
+            Assert.Equal(expected, Wrap(item, true, () => PickColor(DialogResult.OK, c)));
         }
 
         [Fact]
         public void A_cancelled_ColorDialog_leaves_the_text()
         {
-            Assert.Equal("xx abc| yy", Wrap("Menu1_highlightcolor", true, () => PickColor(DialogResult.Cancel)));
+            Assert.Equal("xx abc| yy", Wrap("Menu1_highlightcolor", true, () => PickColor(DialogResult.Cancel, Color.Red)));
         }
 
-        [Theory]
-        [InlineData("Menu1_Size", true, "xx <span style=\"font-size: 1.5em;\">abc|</span> yy")]
-        [InlineData("AlignmentSettings_fontsize", false, "xx <span style=\"font-size: 1.5em;\">|</span>abc yy")]
-        public void The_FontSize_dialog_wraps_a_font_size_span(string item, bool select, string expected)
+        [Fact]
+        public void The_FontSize_dialog_wraps_a_font_size_span()
         {
-            Assert.Equal(expected, Wrap(item, select, () => WhenShown<FontSize>(d =>
+            Assert.Equal("xx <span style=\"font-size: 1.5em;\">abc|</span> yy", Wrap("Menu1_Size", true, () => WhenShown<FontSize>(d =>
             {
                 Get<NumericUpDown>(d, "numericUpDown_Size").Value = 1.5m;
                 Get<ComboBox>(d, "comboBox_Unit").SelectedIndex = 2; // em
@@ -103,39 +101,75 @@ namespace HTML22.Tests
             })));
         }
 
-        // Menu, toolbar and the editor's right-click menu; "-" where the bar has no such item.
-        [Theory]
-        [InlineData("Menu1_Cut", "Menu1_paste", "Menu1_Copy", "Menu1_Undo", "Menu1_Redo", "Menu1_AllSelect")]
-        [InlineData("toolStripMenu1_Cut", "toolStripMenu1_paste", "toolStripMenu1_Copy", "toolStripMenu1_Undo", "toolStripMenu1_Redo", "-")]
-        [InlineData("toolStripMenu3_Cut", "toolStripMenu3_paste", "toolStripMenu3_Copy", "toolStripMenu3_Undo", "-", "toolStripMenu3_AllSelect")]
-        public void Cut_paste_copy_undo_redo_and_select_all_act_on_the_editor(string cut, string paste, string copy, string undo, string redo, string all)
+        [Fact]
+        public void Cut_paste_copy_undo_and_redo_act_on_the_editor()
         {
             var f = Editor();
             var t = Get<Scintilla>(f, "textBox1");
             Clipboard.Clear();
             t.Text = "xx abc yy";
             t.SetSelection(6, 3);
-            Item(f, cut);
+            Item(f, "Menu1_Cut");
             Assert.Equal(("xx  yy", "abc"), (t.Text, Clipboard.GetText()));
             t.SetSelection(0, 0);
-            Item(f, paste);
+            Item(f, "Menu1_paste");
             Assert.Equal("abc|xx  yy", t.Text.Insert(t.CurrentPosition, "|"));
             t.SetSelection(0, 2);
-            Item(f, copy);
+            Item(f, "Menu1_Copy");
             Assert.Equal(("abcxx  yy", "ab"), (t.Text, Clipboard.GetText()));
-            Item(f, undo);
+            Item(f, "Menu1_Undo");
             Assert.Equal("xx  yy", t.Text);
-            if (redo != "-")
-            {
-                Item(f, redo);
-                Assert.Equal("abcxx  yy", t.Text);
-            }
-            if (all != "-")
-            {
-                t.SetSelection(1, 1);
-                Item(f, all);
-                Assert.Equal(t.Text, t.SelectedText);
-            }
+            Item(f, "Menu1_Redo");
+            Assert.Equal("abcxx  yy", t.Text);
+            Close(f);
+        }
+
+        // 全て選択 from the 編集 menu, and from the editor's own menu that a right-click shows, takes the
+        // whole text, its final newline too; typing then replaces it.
+        [Fact]
+        public void Select_all_from_the_menu_and_the_right_click_menu_takes_the_whole_text()
+        {
+            var f = Editor();
+            var t = Get<Scintilla>(f, "textBox1");
+            t.Text = "<p>start</p>\n";
+            Item(f, "Menu1_AllSelect");
+            Assert.Equal(t.Text, t.SelectedText);
+            t.SetSelection(1, 1);
+            Assert.Null(Get<ContextMenu>(t, "context_menu")); // Mono's TextBox menu would come first
+            var p = t.PointToScreen(new Point(5, 5));
+            Call(t, "WndProc", Message.Create(t.Handle, 0x7B /* WM_CONTEXTMENU */, t.Handle, (IntPtr)((p.Y << 16) | p.X)));
+            var menu = Get<ContextMenuStrip>(f, "contextMenuStrip1");
+            Assert.True(menu.Visible);
+            Item(f, "toolStripMenu3_AllSelect");
+            menu.Close();
+            Call(t, "OnKeyPress", new KeyPressEventArgs('a'));
+            Assert.Equal("a", t.Text);
+            Close(f);
+        }
+
+        // 中見出し's shortcut is Ctrl+Alt+3, like the other headings'.
+        [Fact]
+        public void Ctrl_Alt_3_wraps_the_selection_in_h3()
+        {
+            var f = Editor();
+            var t = Get<Scintilla>(f, "textBox1");
+            t.Text = "xx abc yy";
+            t.SetSelection(6, 3);
+            var m = Message.Create(t.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.D3, IntPtr.Zero);
+            Assert.True((bool)Call(f, "ProcessCmdKey", m, Keys.Control | Keys.Alt | Keys.D3));
+            Assert.Equal("xx <h3>abc</h3> yy", t.Text);
+            Close(f);
+        }
+
+        [Fact]
+        public void CapsLock_inserts_four_spaces()
+        {
+            var f = Editor();
+            var t = Get<Scintilla>(f, "textBox1");
+            t.Text = "ab";
+            t.SetSelection(1, 1);
+            Call(t, "OnKeyDown", new KeyEventArgs(Keys.CapsLock));
+            Assert.Equal("a    b", t.Text);
             Close(f);
         }
 

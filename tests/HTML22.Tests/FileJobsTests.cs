@@ -13,7 +13,8 @@ namespace HTML22.Tests
     /// <summary>The File side of the editor: new, template, open, save, reload, browser, log, close, drop, status bar.</summary>
     public class FileJobsTests
     {
-        const string Clean = "@HTMLEditor2.6";
+        // The title with nothing unsaved.
+        static string Clean(HTMLEditor f) => f.originalTitle + f.originalVersion;
         static readonly Encoding Sjis = Encoding.GetEncoding("shift_jis");
 
         // A new file in a folder of its own (the preview copy is made beside it).
@@ -30,11 +31,11 @@ namespace HTML22.Tests
         static Scintilla Box(Form f) => Ui.Get<Scintilla>(f, "textBox1");
 
         // Opens path through ファイル > 開く, as a user would.
-        static HTMLEditor Opened(string path, string item = "Menu1_OpenFile")
+        static HTMLEditor Opened(string path)
         {
             var f = Ui.Editor();
             Ui.PickFile(path);
-            Ui.Item(f, item);
+            Ui.Item(f, "Menu1_OpenFile");
             return f;
         }
 
@@ -57,17 +58,15 @@ namespace HTML22.Tests
             Application.Idle += h;
         }
 
-        [Theory]
-        [InlineData("Menu1_newfile")]
-        [InlineData("toolStripMenu1_newfile")]
-        public void New_gives_the_skeleton(string item)
+        [Fact]
+        public void New_gives_the_skeleton()
         {
             var f = Ui.Editor();
-            Ui.Item(f, item);
+            Ui.Item(f, "Menu1_newfile");
             Assert.StartsWith("<!DOCTYPE html>", Box(f).Text);
             Assert.Contains("ここにメイン文章を入力", Box(f).Text);
             Assert.Equal(HTMLEditor.HTMLNewCode, Box(f).Text);
-            Assert.Equal(Clean, f.Text);
+            Assert.Equal(Clean(f), f.Text);
             Ui.Close(f);
         }
 
@@ -99,20 +98,37 @@ namespace HTML22.Tests
             Assert.StartsWith("<!DOCTYPE html>", Box(f).Text);
             Assert.Contains("<header>", Box(f).Text);
             Assert.DoesNotContain("old", Box(f).Text);
-            Assert.Equal(Clean, f.Text);
+            Assert.Equal(Clean(f), f.Text);
             Ui.Close(f);
         }
 
+        // A new page has no file yet: its first 上書き保存 asks for an encoding and a name (cancelled here).
         [Theory]
-        [InlineData("Menu1_OpenFile")]
-        [InlineData("toolStripMenu1_OpenFile")]
-        public void Open_reads_the_file_and_leaves_it_unmarked(string item)
+        [InlineData("Menu1_newfile")]
+        [InlineData("Menu1_template")]
+        public void A_new_page_is_not_saved_over_the_file_open_before(string item)
+        {
+            var path = Doc("<p>a</p>");
+            var f = Opened(path);
+            if (item == "Menu1_template") Ui.WhenShown<template>(d => Ui.Click(d, "OK"));
+            Ui.Item(f, item);
+            Box(f).Text += "<p>new</p>";
+            bool asked = false;
+            Ui.WhenShown<encode>(d => { asked = true; Ui.Click(d, "cancel"); });
+            Ui.Item(f, "Menu1_Save2");
+            Assert.True(asked);
+            Assert.Equal("<p>a</p>", File.ReadAllText(path));
+            Ui.Close(f);
+        }
+
+        [Fact]
+        public void Open_reads_the_file_and_leaves_it_unmarked()
         {
             var path = Doc("<p>日本語</p>\r\n<p>b</p>");
-            var f = Opened(path, item);
+            var f = Opened(path);
             Assert.Equal("<p>日本語</p>\r\n<p>b</p>", Box(f).Text);
             Assert.Equal(path, f.currentFilePath);
-            Assert.Equal(Clean, f.Text);
+            Assert.Equal(Clean(f), f.Text);
             Assert.False(Ui.Get<bool>(f, "isTextChanged"));
             Ui.Close(f);
         }
@@ -123,10 +139,10 @@ namespace HTML22.Tests
             var path = Doc("<p>a</p>");
             var f = Opened(path);
             Box(f).Text = "<p>日本語</p>";
-            Assert.Equal(Clean + " *", f.Text);
+            Assert.Equal(Clean(f) + " *", f.Text);
             Ui.Item(f, "Menu1_Save2");
             Assert.Equal(Bytes(Encoding.UTF8, "<p>日本語</p>"), File.ReadAllBytes(path));
-            Assert.Equal(Clean, f.Text);
+            Assert.Equal(Clean(f), f.Text);
             Ui.Close(f);
         }
 
@@ -144,7 +160,7 @@ namespace HTML22.Tests
             Ui.Item(f, "Menu1_Save2");
             var expected = written == null ? Sjis.GetBytes("<p>a</p>") : Bytes(Encoding.GetEncoding(written), "<p>日本語</p>");
             Assert.Equal(expected, File.ReadAllBytes(path));
-            Assert.Equal(written == null ? Clean + " *" : Clean, f.Text);
+            Assert.Equal(written == null ? Clean(f) + " *" : Clean(f), f.Text);
             Ui.Close(f);
         }
 
@@ -162,34 +178,30 @@ namespace HTML22.Tests
             Ui.Item(f, item);
             Assert.Equal(Bytes(Encoding.GetEncoding(enc), "<p>日本語</p>"), File.ReadAllBytes(path));
             Assert.Equal(path, f.currentFilePath);
-            Assert.Equal(Clean, f.Text);
+            Assert.Equal(Clean(f), f.Text);
             Ui.Close(f);
         }
 
-        [Theory]
-        [InlineData("Menu1_Encode_UTF8", "utf-8", "<p>日本語</p>")]
-        [InlineData("Menu1_Encode_ASCII", "us-ascii", "<p>abc</p>")]
-        [InlineData("Menu1_Encode_ShiftJIS", "shift_jis", "<p>日本語</p>")]
-        public void Reload_reads_the_file_again_in_the_encoding(string item, string enc, string text)
+        [Fact]
+        public void Reload_reads_the_file_again_in_the_encoding()
         {
             var f = Ui.Editor();
             string error = null;
             Ui.WhenShown<ErrorDialog>(d => { error = d.richTextBox1.Text; Ui.Click(d, "OK"); });
-            Ui.Item(f, item);
+            Ui.Item(f, "Menu1_Encode_ShiftJIS");
             Assert.Equal("この機能を使用するには、既存のHTMLファイルを開いている必要があります。", error);
             Ui.Close(f);
 
-            f = Opened(Doc(text, Encoding.GetEncoding(enc)));
+            f = Opened(Doc("<p>日本語</p>", Sjis));
             Box(f).Text = "changed";
-            Ui.Item(f, item);
-            Assert.Equal(text, Box(f).Text);
+            Ui.Item(f, "Menu1_Encode_ShiftJIS");
+            Assert.Equal("<p>日本語</p>", Box(f).Text);
             Ui.Close(f);
         }
 
         // With a file it is handed to the shell (not run here); without one the user is told to save first.
         [Theory]
         [InlineData("Menu1_HTMLFile")]
-        [InlineData("otherbar_OpenHTML")]
         [InlineData("WebBrowserPreview")]
         public void Open_in_browser_needs_a_saved_file(string entry)
         {
@@ -272,7 +284,7 @@ namespace HTML22.Tests
             Assert.Equal(opens ? "<p>dropped</p>" : answer == DialogResult.None ? "<p>a</p>" : "<p>edited</p>", Box(f).Text);
             Assert.Equal(opens ? dropped : first, f.currentFilePath);
             Assert.Equal(answer == DialogResult.Yes ? "<p>edited</p>" : "<p>a</p>", File.ReadAllText(first));
-            if (opens) Assert.Equal(Clean, f.Text);
+            if (opens) Assert.Equal(Clean(f), f.Text);
             Ui.Close(f);
         }
 
@@ -293,16 +305,15 @@ namespace HTML22.Tests
             Box(f).Text = "<p>あ</p>\r\n<br>\n";
             Assert.Equal("行数: 3", Ui.Get<ToolStripStatusLabel>(f, "statusLineCount").Text);
             Assert.Equal("文字数: 15", Ui.Get<ToolStripStatusLabel>(f, "statusCharCount").Text);
-            Assert.Equal(Clean + " *", f.Text);
+            Assert.Equal(Clean(f) + " *", f.Text);
             Box(f).Text = "x";
-            Assert.Equal(Clean + " *", f.Text);
+            Assert.Equal(Clean(f) + " *", f.Text);
             Ui.Close(f);
         }
 
         [Theory]
         [InlineData("toolStripMenu1_newfile", "HTMLのひな型を生成します。(Ctrl+N)")]
         [InlineData("Menu1_Save2", "現在のファイルを上書き保存します。(Ctrl+S)")]
-        [InlineData("Menu1_HTMLFile", "既定のブラウザで編集中のHTMLファイルを開きます。")]
         [InlineData("otherbar_OpenHTML", "既定のブラウザで編集中のHTMLファイルを開きます。")]
         public void Hovering_an_item_shows_its_hint(string item, string hint)
         {

@@ -27,15 +27,15 @@ namespace HTML22.Tests
             return result;
         }
 
-        // Presses the form's class/id button and fills class_id.
+        // Presses the form's class/id button and fills class_id; null leaves that box unticked.
         static void PickClassId(Form f, string button, string cls, string id)
         {
             WhenShown<class_id>(c =>
             {
-                Get<CheckBox>(c, "checkBoxClass").Checked = true;
-                Get<TextBox>(c, "textBoxClass").Text = cls;
-                Get<CheckBox>(c, "checkBoxID").Checked = true;
-                Get<TextBox>(c, "textBoxID").Text = id;
+                Get<CheckBox>(c, "checkBoxClass").Checked = cls != null;
+                Get<TextBox>(c, "textBoxClass").Text = cls ?? "";
+                Get<CheckBox>(c, "checkBoxID").Checked = id != null;
+                Get<TextBox>(c, "textBoxID").Text = id ?? "";
                 Click(c, "OK");
             });
             Click(f, button);
@@ -119,6 +119,30 @@ namespace HTML22.Tests
                     PickFontSize(d, "style");
                     Click(d, "OK");
                 }));
+        }
+
+        // An unticked box, a cancelled class/id or design dialog and a closed style dialog add nothing.
+        [Fact]
+        public void Unticked_or_cancelled_pickers_add_no_attribute()
+        {
+            Assert.Equal("<img src=\"a.png\" alt=\"\" class=\"photo\">", Insert<ImgForm>("Menu1_Img", "[]", d =>
+            {
+                Get<TextBox>(d, "textBox_Src").Text = "a.png";
+                PickClassId(d, "class_id", "photo", null);
+                WhenShown<styleForm>(s => s.Close());
+                Click(d, "style");
+                Click(d, "OK");
+            }));
+            Assert.Equal("<a href=\"a.html\">A</a>", Insert<Link>("Menu1_Link", "[]", d =>
+            {
+                d.textBoxText.Text = "A";
+                Get<TextBox>(d, "textBox2").Text = "a.html";
+                WhenShown<class_id>(c => { Get<CheckBox>(c, "checkBoxID").Checked = true; Click(c, "cancel"); });
+                Click(d, "class_id");
+                WhenShown<InsertButton>(b => Click(b, "cancel"));
+                Click(d, "design");
+                Click(d, "button1");
+            }));
         }
 
         [Fact]

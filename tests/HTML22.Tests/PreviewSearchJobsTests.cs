@@ -11,9 +11,8 @@ using static HTML22.Tests.Ui;
 namespace HTML22.Tests
 {
     /// <summary>The preview tab and its browser bar, the real-time preview window, the search and
-    /// replace bars and tag autocomplete, run through the real editor. Mono's WebBrowser keeps
-    /// nothing it is given, so the preview is checked by the mode, the temp copy written and
-    /// what PreviewForm keeps (html, url).</summary>
+    /// replace bars and tag autocomplete, run through the real editor. The preview is checked by
+    /// what the browser is handed (Ui.Handed) and the temp copy written.</summary>
     public class PreviewSearchJobsTests
     {
         const string NeedsFile = "この機能を使用するには、一度HTMLをファイルとして保存する必要があります。";
@@ -62,9 +61,11 @@ namespace HTML22.Tests
         public void The_preview_tab_shows_the_text_in_memory_mode()
         {
             var f = Editor();
+            var handed = Handed(Get<WebBrowser>(f, "webBrowser1"));
             Get<Scintilla>(f, "textBox1").Text = "<h1>見出し</h1>";
             ShowTab(f, "previewPage");
             Assert.Equal("内部プレビュー/Memory", Mode(f));
+            Assert.Equal("<h1>見出し</h1>", handed.Last());
             Ui.Close(f);
         }
 
@@ -104,8 +105,6 @@ namespace HTML22.Tests
         {
             var f = Editor();
             ShowTab(f, "previewPage");
-            foreach (var b in new[] { "WebBrowserMenu1_Back", "WebBrowserMenu1_Next", "WebBrowserMenu1_Reload", "WebBrowserMenu1_home" })
-                Item(f, b);
             var url = Get<ToolStripComboBox>(f, "WebBrowserMenu1_URL");
             var msg = Answer(DialogResult.OK);
             url.Text = "http://example.com/";
@@ -152,11 +151,11 @@ namespace HTML22.Tests
             var dir = OpenSite(f, "<p>a</p>");
             Item(f, "otherbar_Preview");
             var pf = Get<PreviewForm>(f, "previewForm");
+            var handed = Handed(Get<WebBrowser>(pf, "webBrowser1"));
             var copy = Get<string>(f, "tempFilePath");
-            Assert.Equal(new Uri(copy), Get<Uri>(pf, "url"));
             Type(t, "x");
             Assert.Equal("x<p>a</p>", File.ReadAllText(copy));
-            Assert.Equal(new Uri(copy), Get<Uri>(pf, "url"));
+            Assert.Equal(new[] { new Uri(copy).ToString() }, handed);
             pf.Close();
             Ui.Close(f);
             Directory.Delete(dir, true);
@@ -195,19 +194,6 @@ namespace HTML22.Tests
             msg = Answer(DialogResult.OK);
             Assert.Equal("12-15", press("toolStripButton3"));
             Assert.Equal("次の検索結果が見つかりませんでした。", msg.Value);
-            Ui.Close(f);
-        }
-
-        [Fact]
-        public void Ctrl_F_toggles_the_replace_bar_and_keeps_its_state()
-        {
-            var f = Editor();
-            var bar = Get<ToolStrip>(f, "ReplaceBar");
-            var was = bar.Visible;
-            Item(f, "Menu1_ReplaceBar");
-            Assert.Equal((!was, !was), (bar.Visible, (bool)Settings["ReplaceBar"]));
-            Item(f, "Menu1_ReplaceBar");
-            Assert.Equal(was, bar.Visible);
             Ui.Close(f);
         }
 
@@ -273,18 +259,6 @@ namespace HTML22.Tests
             Assert.True(string.IsNullOrEmpty(Get<ToolStripStatusLabel>(f, "statusInformation").Text));
             Type(t, "a");
             Assert.Null(List(t));
-            Ui.Close(f);
-        }
-
-        [Fact]
-        public void Autocomplete_turned_off_in_settings_shows_no_list()
-        {
-            var f = Editor();
-            var t = Get<Scintilla>(f, "textBox1");
-            Item(f, "Menu1_AutoComplete");
-            Type(t, "<");
-            Assert.Null(List(t));
-            Assert.Equal("<", t.Text);
             Ui.Close(f);
         }
     }

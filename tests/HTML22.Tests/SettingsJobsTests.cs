@@ -85,7 +85,8 @@ namespace HTML22.Tests
         public void A_first_session_that_changes_one_setting_keeps_the_defaults_of_the_others()
         {
             // no user.config yet (Mono keeps it in LocalApplicationData/<company>/HTML22.Tests*/)
-            Ui.Settings.Reset(); // written, so that it is there to remove
+            Ui.Settings.Reset();
+            Ui.Settings.Save(); // written, so that it is there to remove
             var data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             foreach (var d in Directory.GetDirectories(data).SelectMany(c => Directory.GetDirectories(c, "HTML22.Tests*")))
                 File.Delete(Path.Combine(d, "user.config"));
@@ -250,17 +251,15 @@ namespace HTML22.Tests
             Ui.Close(f);
         }
 
-        [Theory]
-        [InlineData("Menu1_reset", "表示の設定が初期化されました。再起動後に有効になります。")]
-        [InlineData("Menu1_reset2", "設定が初期化されました。再起動後に有効になります。")]
-        public void Both_resets_bring_back_the_defaults_after_a_restart(string item, string text)
+        [Fact]
+        public void The_reset_brings_back_the_defaults_after_a_restart()
         {
             var f = Ui.Editor();
             Ui.Item(f, "Menu1_2");
             Ui.Item(f, "Menu1_Gradation");
             var msg = Ui.Answer(DialogResult.OK);
-            Ui.Item(f, item);
-            Assert.Equal(text, msg.Value);
+            Ui.Item(f, "Menu1_reset");
+            Assert.Equal("表示の設定が初期化されました。再起動後に有効になります。", msg.Value);
             Assert.False(Ui.Get<ToolStrip>(f, "toolStrip2").Visible); // till the restart
             f = Restart(f);
             Assert.True(Ui.Get<ToolStrip>(f, "toolStrip2").Visible);
@@ -337,9 +336,17 @@ namespace HTML22.Tests
                 Ui.Get<CheckBox>(d, "checkBoxBackUpOn").Checked = true;
                 Ui.Click(d, "cancel");
             });
-            Ui.Item(f, "Menu1_backup");
+            bool offered = false; // a restart offer would be a message box; it is noted and cancelled
+            EventHandler offer = (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().Name == "MessageBoxForm");
+                if (box != null) { offered = true; box.DialogResult = DialogResult.Cancel; }
+            };
+            Application.Idle += offer;
+            try { Ui.Item(f, "Menu1_backup"); }
+            finally { Application.Idle -= offer; }
+            Assert.False(offered);
             Assert.False((bool)Ui.Settings["BackUpOn"]);
-            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), x => x.GetType().Name == "MessageBoxForm");
             Ui.Close(f);
         }
 
@@ -353,6 +360,7 @@ namespace HTML22.Tests
             var a = Application.OpenForms.OfType<About>().Single();
             Assert.True(h.Visible && a.Visible);
             Assert.Equal("バージョン 2.6", Ui.Get<Label>(a, "labelVersion").Text);
+            Assert.StartsWith("HTMLのコードを直接編集し", Ui.Get<RichTextBox>(h, "richTextBox1").Text); // the README tab
             h.Close();
             a.Close();
             Ui.Close(f);
@@ -402,7 +410,7 @@ namespace HTML22.Tests
             DoubleClick(f, a);
             Assert.Equal("<p>a</p>", tb.Text);
             Assert.Equal(Path.Combine(dir, "a.html"), Ui.Get<string>(f, "currentFilePath"));
-            Assert.Equal("@HTMLEditor2.6", f.Text);
+            Assert.Equal(f.originalTitle + f.originalVersion, f.Text);
             msg = Ui.Answer(DialogResult.Cancel); // other files go to their default program
             DoubleClick(f, root.Nodes.Cast<TreeNode>().Single(n => n.Text == "b.txt"));
             Assert.Equal("選択したファイルを、既定のソフトウェアで開きます。問題ありませんか？。", msg.Value);

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Windows.Forms;
 using Xunit;
 
@@ -103,6 +106,36 @@ namespace HTML22.Tests
                 Get<ComboBox>(d, "fileNameComboBox").Text = path;
                 Get<Button>(d, "openSaveButton").PerformClick();
             });
+        }
+
+        /// <summary>What the browser is handed from now on: the HTML put in it and the addresses it is
+        /// sent to. Mono's browser has no engine here and keeps neither, so its host is replaced by one
+        /// that notes them.</summary>
+        public static List<string> Handed(WebBrowser browser)
+        {
+            var handed = new List<string>();
+            var host = typeof(WebBrowserBase).GetField("webHost", Any);
+            host.SetValue(browser, new Host(host.FieldType, handed).GetTransparentProxy());
+            return handed;
+        }
+
+        // The browser's host and every part of it that is asked for: notes the HTML (OuterHTML) and the
+        // addresses (Go) and answers the rest with nothing.
+        class Host : RealProxy
+        {
+            readonly List<string> handed;
+
+            public Host(Type type, List<string> handed) : base(type) { this.handed = handed; }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                if (call.MethodName == "set_OuterHTML" || call.MethodName == "Go" && call.ArgCount == 1) handed.Add(call.GetArg(0).ToString());
+                var type = ((MethodInfo)call.MethodBase).ReturnType;
+                object value = type.IsInterface ? new Host(type, handed).GetTransparentProxy()
+                    : type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
+                return new ReturnMessage(value, null, 0, call.LogicalCallContext, call);
+            }
         }
 
         static void WhenShown<T>(Func<T, bool> which, Action<T> act) where T : Form
