@@ -132,9 +132,10 @@ namespace HTML22.Tests
             var f = Editor();
             var t = Get<Scintilla>(f, "textBox1");
             t.Text = "<p>start</p>\n";
+            t.SetSelection(13, 13); // the caret at the end, as after a click below the text
             Item(f, "Menu1_AllSelect");
             Assert.Equal(t.Text, t.SelectedText);
-            t.SetSelection(1, 1);
+            t.SetSelection(13, 13);
             Assert.Null(Get<ContextMenu>(t, "context_menu")); // Mono's TextBox menu would come first
             var p = t.PointToScreen(new Point(5, 5));
             Call(t, "WndProc", Message.Create(t.Handle, 0x7B /* WM_CONTEXTMENU */, t.Handle, (IntPtr)((p.Y << 16) | p.X)));

@@ -44,6 +44,7 @@ namespace HTML22.Tests
         {
             var dll = Path.Combine(Path.GetDirectoryName(typeof(HTMLEditor).Assembly.Location), "runtimes", "win-x64", "native", "Lexilla.dll");
             File.Move(dll, dll + ".away");
+            Ui.Settings["FirstRun"] = false;
             string error = null;
             bool opened = false;
             Ui.WhenShown<ErrorDialog>(d => { error = d.richTextBox1.Text; Ui.Click(d, "OK"); });
