@@ -86,6 +86,7 @@ namespace HTML22.Tests
         {
             // no user.config yet (Mono keeps it in LocalApplicationData/<company>/HTML22.Tests*/)
             Ui.Settings.Reset();
+            Ui.Settings["FirstRun"] = false;
             Ui.Settings.Save(); // written, so that it is there to remove
             var data = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             foreach (var d in Directory.GetDirectories(data).SelectMany(c => Directory.GetDirectories(c, "HTML22.Tests*")))
