@@ -76,7 +76,6 @@ namespace _HTMLエディター2._2
             this.listBoxChar.Name = "listBoxChar";
             this.listBoxChar.Size = new System.Drawing.Size(204, 184);
             this.listBoxChar.TabIndex = 1;
-            this.listBoxChar.DoubleClick += new System.EventHandler(this.listBoxChar_DoubleClick);
             // 
             // OK
             // 

@@ -28,11 +28,5 @@ namespace _HTMLエディター2._2
             DialogResult = DialogResult.Cancel;
             Close();
         }
-
-        // ダブルクリックでも決定
-        private void listBoxChar_DoubleClick(object sender, EventArgs e)
-        {
-            OK_Click(sender, e);
-        }
     }
 }
