@@ -400,12 +400,13 @@ namespace _HTMLエディター2._2
                 // file or missing rights), the text, currentFilePath and the temp path stay as
                 // they were. ReadAllText picks the encoding from a byte order mark, or falls back
                 // to UTF-8.
-                textBox1.Text = File.ReadAllText(filePath);
+                string newText = File.ReadAllText(filePath);
                 // Order matters here. The old preview file is deleted while tempFilePath still
                 // names it. Then currentFilePath switches, and only after that is a new temp path
                 // made beside the new file. Swapping these steps would lose track of the old
                 // preview copy.
                 UpdateTempPathChenged();
+                textBox1.Text = newText;
                 currentFilePath = filePath;
                 UpdateTempPath();
                 // This is cleared last, after the new text is assigned, so the freshly loaded
