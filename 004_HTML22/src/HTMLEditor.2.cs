@@ -1032,7 +1032,7 @@ namespace _HTMLエディター2._2
 
 
                 // カーソル位置をタグの中央に設定
-                textBox1.CurrentPosition = insertPosition + 36; // "<div style=\"text-align: justify;\">"の長さ
+                textBox1.CurrentPosition = insertPosition + 34; // "<div style=\"text-align: justify;\">"の長さ
                 textBox1.SelectionStart = textBox1.CurrentPosition;
             }
             else
