@@ -67,9 +67,10 @@ namespace _HTMLエディター2._2
                     case DialogResult.Yes:
                         // 変更を保存する処理を実行
                         SaveFile();
-                        // The blank page is created only after SaveFile returns, so the old text
-                        // is written before it is replaced.
-                        createNewHTMLFile();
+                        // The blank page is created only after SaveFile returns and the save
+                        // succeeded, so the old text is written before it is replaced.
+                        if (!isTextChanged)
+                            createNewHTMLFile();
                         break;
 
                     case DialogResult.No:
@@ -124,7 +125,8 @@ namespace _HTMLエディター2._2
                     case DialogResult.Yes:
                         // 変更を保存する処理を実行
                         SaveFile();
-                        templateOpenFile();
+                        if (!isTextChanged)
+                            templateOpenFile();
                         break;
 
                     case DialogResult.No:
@@ -200,7 +202,8 @@ namespace _HTMLエディター2._2
                     case DialogResult.Yes:
                         // 変更を保存する処理を実行
                         SaveFile();
-                        OpenDocumentFile();
+                        if (!isTextChanged)
+                            OpenDocumentFile();
                         break;
 
                     case DialogResult.No:
@@ -515,8 +518,8 @@ namespace _HTMLエディター2._2
 
         private void WebBrowserMenu1_Reload_Click(object sender, EventArgs e)
         {
-            // Update only repaints the control; it does not load the page again.
-            webBrowser1.Update();  //更新
+            // Refresh loads the current page again.
+            webBrowser1.Refresh();  //更新
         }
 
         private void WebBrowserMenu1_home_Click(object sender, EventArgs e)
