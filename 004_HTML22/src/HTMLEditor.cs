@@ -347,8 +347,8 @@ namespace _HTMLエディター2._2
 
         /// <summary>
         /// Restores the layout from user settings before the form is first shown. Each visibility
-        /// flag is applied to its toolbar, and then the matching menu item's check state is copied
-        /// from that toolbar. This keeps the menu and the bar in agreement even if the setting and
+        /// flag is applied to its toolbar, and then the matching menu item's check state is set
+        /// from the same flag. This keeps the menu and the bar in agreement even if the setting and
         /// the default designer state differ.
         /// </summary>
         private void HTMLEditor_Load(object sender, EventArgs e)
@@ -362,31 +362,31 @@ namespace _HTMLエディター2._2
             textBox1.WrapMode = rightOpen ? WrapMode.Word : WrapMode.None;
 
             toolStrip1.Visible = _HTMLエディター2._2.Properties.Settings.Default.ToolBar;
-            Menu1_1.CheckState = toolStrip1.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_1.CheckState = _HTMLエディター2._2.Properties.Settings.Default.ToolBar ? CheckState.Checked : CheckState.Unchecked;
 
             toolStrip2.Visible = _HTMLエディター2._2.Properties.Settings.Default.FormatBar;
-            Menu1_2.CheckState = toolStrip2.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_2.CheckState = _HTMLエディター2._2.Properties.Settings.Default.FormatBar ? CheckState.Checked : CheckState.Unchecked;
             
             toolStrip3.Visible = _HTMLエディター2._2.Properties.Settings.Default.searchBar;
-            Menu1_SearchBar.CheckState = toolStrip3.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_SearchBar.CheckState = _HTMLエディター2._2.Properties.Settings.Default.searchBar ? CheckState.Checked : CheckState.Unchecked;
             
             textStyleBar.Visible = _HTMLエディター2._2.Properties.Settings.Default.textStyleBar;
-            Menu1_textStyleBar.CheckState = textStyleBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_textStyleBar.CheckState = _HTMLエディター2._2.Properties.Settings.Default.textStyleBar ? CheckState.Checked : CheckState.Unchecked;
             
             insertContentBar.Visible = _HTMLエディター2._2.Properties.Settings.Default.insertContentBar;
-            Menu1_insertContentBar.CheckState = insertContentBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_insertContentBar.CheckState = _HTMLエディター2._2.Properties.Settings.Default.insertContentBar ? CheckState.Checked : CheckState.Unchecked;
             
             AlignmentSettings.Visible = _HTMLエディター2._2.Properties.Settings.Default.AlignmentSettings;
-            Menu1_AlignmentSettings.CheckState = AlignmentSettings.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_AlignmentSettings.CheckState = _HTMLエディター2._2.Properties.Settings.Default.AlignmentSettings ? CheckState.Checked : CheckState.Unchecked;
             
             StyleAdjustments.Visible = _HTMLエディター2._2.Properties.Settings.Default.StyleAdjustments;
-            Menu1_StyleAdjustments.CheckState = StyleAdjustments.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_StyleAdjustments.CheckState = _HTMLエディター2._2.Properties.Settings.Default.StyleAdjustments ? CheckState.Checked : CheckState.Unchecked;
             
             otherbar.Visible = _HTMLエディター2._2.Properties.Settings.Default.otherbar;
-            Menu1_otherbar.CheckState = otherbar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_otherbar.CheckState = _HTMLエディター2._2.Properties.Settings.Default.otherbar ? CheckState.Checked : CheckState.Unchecked;
             
             structureAndFormatting.Visible = _HTMLエディター2._2.Properties.Settings.Default.structureAndFormatting;
-            Menu1_structureAndFormatting.CheckState = structureAndFormatting.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_structureAndFormatting.CheckState = _HTMLエディター2._2.Properties.Settings.Default.structureAndFormatting ? CheckState.Checked : CheckState.Unchecked;
             
           
 
