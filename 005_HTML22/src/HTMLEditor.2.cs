@@ -52,45 +52,45 @@ namespace _HTMLエディター2._2
 
             // ツールバー
             toolStrip1.Visible = Properties.Settings.Default.ToolBar;
-            // The check state is taken from toolStrip1.Visible after it is assigned, not from the
-            // setting directly, so the menu reflects what the bar actually shows.
-            Menu1_1.CheckState = toolStrip1.Visible ? CheckState.Checked : CheckState.Unchecked;
+            // The check state is taken from the setting directly, not from toolStrip1.Visible,
+            // because Visible reads false while the form is not yet shown.
+            Menu1_1.CheckState = Properties.Settings.Default.ToolBar ? CheckState.Checked : CheckState.Unchecked;
 
             // フォーマットバー
             toolStrip2.Visible = Properties.Settings.Default.FormatBar;
-            Menu1_2.CheckState = toolStrip2.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_2.CheckState = Properties.Settings.Default.FormatBar ? CheckState.Checked : CheckState.Unchecked;
 
             // 検索バー
             toolStrip4.Visible = Properties.Settings.Default.searchBar;
-            Menu1_SearchBar.CheckState = toolStrip4.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_SearchBar.CheckState = Properties.Settings.Default.searchBar ? CheckState.Checked : CheckState.Unchecked;
 
             // 置き換えバー
             ReplaceBar.Visible = Properties.Settings.Default.ReplaceBar;
-            Menu1_ReplaceBar.CheckState = ReplaceBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_ReplaceBar.CheckState = Properties.Settings.Default.ReplaceBar ? CheckState.Checked : CheckState.Unchecked;
 
             // テキストスタイルバー
             textStyleBar.Visible = Properties.Settings.Default.textStyleBar;
-            Menu1_textStyleBar.CheckState = textStyleBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_textStyleBar.CheckState = Properties.Settings.Default.textStyleBar ? CheckState.Checked : CheckState.Unchecked;
 
             // コンテント挿入バー
             insertContentBar.Visible = Properties.Settings.Default.insertContentBar;
-            Menu1_insertContentBar.CheckState = insertContentBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_insertContentBar.CheckState = Properties.Settings.Default.insertContentBar ? CheckState.Checked : CheckState.Unchecked;
 
             // 行揃え設定バー
             AlignmentSettings.Visible = Properties.Settings.Default.AlignmentSettings;
-            Menu1_AlignmentSettings.CheckState = AlignmentSettings.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_AlignmentSettings.CheckState = Properties.Settings.Default.AlignmentSettings ? CheckState.Checked : CheckState.Unchecked;
 
             // スタイル調整バー
             StyleAdjustments.Visible = Properties.Settings.Default.StyleAdjustments;
-            Menu1_StyleAdjustments.CheckState = StyleAdjustments.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_StyleAdjustments.CheckState = Properties.Settings.Default.StyleAdjustments ? CheckState.Checked : CheckState.Unchecked;
 
             // その他
             otherbar.Visible = Properties.Settings.Default.otherbar;
-            Menu1_otherbar.CheckState = otherbar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_otherbar.CheckState = Properties.Settings.Default.otherbar ? CheckState.Checked : CheckState.Unchecked;
 
             // 文書構造と書式設定
             structureAndFormatting.Visible = Properties.Settings.Default.structureAndFormatting;
-            Menu1_structureAndFormatting.CheckState = structureAndFormatting.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_structureAndFormatting.CheckState = Properties.Settings.Default.structureAndFormatting ? CheckState.Checked : CheckState.Unchecked;
 
             //---------------------------------------------//
 
