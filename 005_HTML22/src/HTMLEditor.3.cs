@@ -55,6 +55,20 @@ namespace _HTMLエディター2._2
                 // 拡張子が .html または .htm のみ許可
                 if (System.IO.Path.GetExtension(file).ToLower() == ".html" || System.IO.Path.GetExtension(file).ToLower() == ".htm")
                 {
+                    if (isTextChanged == true)    //テキストに変更がある場合
+                    {
+                        DialogResult result = MessageBox.Show("変更内容を保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                        if (result == DialogResult.Cancel)
+                        {
+                            return;
+                        }
+                        if (result == DialogResult.Yes)
+                        {
+                            SaveFile();   // 「はい」 → 保存処理を実行
+                            if (isTextChanged) return;
+                        }
+                    }
+
                     // textBox1 にファイルの内容を表示
                     textBox1.Text = System.IO.File.ReadAllText(file);
 
@@ -1197,9 +1211,9 @@ namespace _HTMLエディター2._2
                 DialogResult result = System.Windows.Forms.MessageBox.Show("変更内容を保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    // CreateNewHTMLFile runs as soon as SaveFile returns, in the same way
-                    // whichever dialog SaveFile showed.
+                    // CreateNewHTMLFile runs only when SaveFile left no unsaved changes.
                     SaveFile();   // 「はい」 → 保存処理を実行
+                    if (isTextChanged) return;
                     CreateNewHTMLFile();
                     return;
                 }
@@ -1242,6 +1256,7 @@ namespace _HTMLエディター2._2
             textBox1.Text = htmlCode;
             // Cleared after the Text assignment, which had set it through TextChanged.
             isTextChanged = false;
+            currentFilePath = null;
             this.Text = originalTitle + originalVersion; //テキストが編集されていないので、*を削除しました。
         }
 
@@ -1254,8 +1269,9 @@ namespace _HTMLエディター2._2
                 DialogResult result = MessageBox.Show("変更内容を保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    // The template dialog opens once SaveFile returns.
+                    // The template dialog opens only when SaveFile left no unsaved changes.
                     SaveFile();   // 「はい」 → 保存処理を実行
+                    if (isTextChanged) return;
                     TemplateOpenFile();
                     return;
                 }
@@ -1334,8 +1350,9 @@ namespace _HTMLエディター2._2
                 DialogResult result = MessageBox.Show("変更内容を保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
                 {
-                    // The open dialog follows once SaveFile returns.
+                    // The open dialog follows only when SaveFile left no unsaved changes.
                     SaveFile();   // 「はい」 → 保存処理を実行
+                    if (isTextChanged) return;
                     OpenDocumentFile();
                     return;
                 }
