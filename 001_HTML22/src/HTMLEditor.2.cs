@@ -425,6 +425,7 @@ namespace _HTMLエディター2._2
                 if (result == DialogResult.Yes)
                 {
                     SaveFile();
+                    e.Cancel = isTextChanged;
                 }
                 //「キャンセル」が選ばれた場合
                 else if (result == DialogResult.Cancel)

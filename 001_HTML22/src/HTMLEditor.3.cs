@@ -499,8 +499,10 @@ namespace _HTMLエディター2._2
                 switch (result)
                 {
                     case DialogResult.Yes:  // Yesボタンが押されたら
-                        // Yes saves the current text first and then loads the drop over it.
+                        // Yes saves the current text first and then, unless the save was cancelled,
+                        // loads the drop over it.
                         SaveFile(); // ファイルを保存するメソッドを呼び出す
+                        if (isTextChanged) break;
 
                         // ドロップされたファイルを開く
                         if (files != null && files.Length > 0)

@@ -50,12 +50,13 @@ namespace _HTMLエディター2._2
         {
             if (isTextChanged)
             {
-                // Yes saves and then continues, No discards the edits and continues, and Cancel
-                // does nothing.
+                // Yes saves and then continues unless the save was cancelled, No discards the
+                // edits and continues, and Cancel does nothing.
                 switch (MessageBox.Show("変更内容を保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
                 {
                     case DialogResult.Yes:
                         SaveFile();
+                        if (isTextChanged) break;
                         CreateNewHTMLFile();
                         break;
 
@@ -99,6 +100,7 @@ namespace _HTMLエディター2._2
                 {
                     case DialogResult.Yes:
                         SaveFile();
+                        if (isTextChanged) break;
                         TemplateOpenFile();
                         break;
 
@@ -184,6 +186,7 @@ namespace _HTMLエディター2._2
                 {
                     case DialogResult.Yes:
                         SaveFile();
+                        if (isTextChanged) break;
                         OpenDocumentFile();
                         break;
 
@@ -297,6 +300,7 @@ namespace _HTMLエディター2._2
                 {
                     case DialogResult.Yes:
                         SaveFile();
+                        if (isTextChanged) break;
                         FileManager_OpenHTMLFile(FilePath);
                         break;
 

@@ -456,9 +456,9 @@ namespace _HTMLエディター2._2
 
         /// <summary>
         /// Runs on every close attempt, so the unsaved-changes prompt is the only gate between the
-        /// user and lost edits. Choosing Yes saves and lets the close continue. No discards the
-        /// edits. Cancel sets e.Cancel and keeps the form open. Any other result from the dialog
-        /// falls through and closes.
+        /// user and lost edits. Choosing Yes saves and lets the close continue unless the save was
+        /// cancelled. No discards the edits. Cancel sets e.Cancel and keeps the form open. Any
+        /// other result from the dialog falls through and closes.
         /// </summary>
         private void HTMLEditor_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -470,6 +470,7 @@ namespace _HTMLエディター2._2
                 {
                     case DialogResult.Yes:
                         SaveFile();
+                        e.Cancel = isTextChanged;
                         break;
                     case DialogResult.No:
                         break;

@@ -160,9 +160,10 @@ namespace _HTMLエディター2._2
 
                 switch (statemessage)
                 {
-                    // After SaveFile returns, the close continues.
+                    // After SaveFile returns, the close continues unless the save was cancelled.
                     case DialogResult.Yes:
                         SaveFile();
+                        e.Cancel = isTextChanged;
                         break;
 
                     case DialogResult.No:

@@ -87,6 +87,33 @@ namespace HTML22.Tests
             Ui.Close(f);
         }
 
+        // はい, then the save's encoding dialog cancelled: the edits stay, and no template, file dialog or close follows.
+        [Theory]
+        [InlineData("Menu1_newfile")]
+        [InlineData("Menu1_template")]
+        [InlineData("Menu1_OpenFile")]
+        [InlineData("Menu1_exit")]
+        public void A_cancelled_save_keeps_the_unsaved_edits(string item)
+        {
+            var f = Ui.Editor();
+            Box(f).Text = "<p>edited</p>";
+            Ui.Answer(DialogResult.Yes);
+            Ui.WhenShown<encode>(d => Ui.Click(d, "cancel"));
+            bool next = false;
+            EventHandler shut = (s, e) =>
+            {
+                var d = Application.OpenForms.OfType<Form>().FirstOrDefault(x => x.Visible && (x is template || x.GetType().Name == "DialogForm"));
+                if (d != null) { next = true; d.Close(); }
+            };
+            Application.Idle += shut;
+            Ui.Item(f, item);
+            Application.Idle -= shut;
+            Assert.False(next);
+            Assert.False(f.IsDisposed);
+            Assert.Equal("<p>edited</p>", Box(f).Text);
+            Ui.Close(f);
+        }
+
         [Fact]
         public void Template_replaces_the_whole_text()
         {
