@@ -510,13 +510,13 @@ namespace _HTMLエディター2._2
                             string file = files[0];
                             if (Path.GetExtension(file).ToLower() == ".html" || Path.GetExtension(file).ToLower() == ".htm")
                             {
-                                // ReadAllText picks the encoding from a byte order mark and reads
-                                // UTF-8 when there is none.
-                                textBox1.Text = File.ReadAllText(file);
                                 // The order is kept on purpose. UpdateTempPathChenged runs while
                                 // currentFilePath still holds the old path, and UpdateTempPath
                                 // runs after it holds the dropped one.
                                 UpdateTempPathChenged();
+                                // ReadAllText picks the encoding from a byte order mark and reads
+                                // UTF-8 when there is none.
+                                textBox1.Text = File.ReadAllText(file);
                                 currentFilePath = file; // パスを保存
                                 UpdateTempPath();
                                 this.Text = originalTitle + originalVersion;
@@ -537,8 +537,8 @@ namespace _HTMLエディター2._2
                             string file = files[0];
                             if (Path.GetExtension(file).ToLower() == ".html" || Path.GetExtension(file).ToLower() == ".htm")
                             {
-                                textBox1.Text = File.ReadAllText(file);
                                 UpdateTempPathChenged();
+                                textBox1.Text = File.ReadAllText(file);
                                 currentFilePath = file; // パスを保存
                                 UpdateTempPath();
                                 this.Text = originalTitle + originalVersion;
@@ -563,8 +563,8 @@ namespace _HTMLエディター2._2
                     string file = files[0];
                     if (Path.GetExtension(file).ToLower() == ".html" || Path.GetExtension(file).ToLower() == ".htm")
                     {
-                        textBox1.Text = File.ReadAllText(file);
                         UpdateTempPathChenged();
+                        textBox1.Text = File.ReadAllText(file);
                         currentFilePath = file; // パスを保存
                         UpdateTempPath();
                         this.Text = originalTitle + originalVersion;

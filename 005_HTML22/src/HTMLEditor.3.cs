@@ -69,13 +69,12 @@ namespace _HTMLエディター2._2
                         }
                     }
 
-                    // textBox1 にファイルの内容を表示
-                    textBox1.Text = System.IO.File.ReadAllText(file);
-
                     // The order matters. The old preview data is removed while currentFilePath
                     // still names the previous file, then the path is switched, then the temp path
                     // is rebuilt for the new file.
                     UpdateTempPathChenged();    //前回のHTML編集プレビューデータを削除
+                    // textBox1 にファイルの内容を表示
+                    textBox1.Text = System.IO.File.ReadAllText(file);
                     currentFilePath = file;
                     UpdateTempPath();   //HTML更新
                     this.Text = originalTitle + originalVersion;    //テキストが編集されていないので、*を削除しました。

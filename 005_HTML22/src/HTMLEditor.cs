@@ -160,11 +160,12 @@ namespace _HTMLエディター2._2
                 // otherwise reads the file as UTF-8. It can still throw, for example when the file
                 // is locked or access is denied, even after the Exists check. Those exceptions are
                 // not caught here and reach the caller.
-                textBox1.Text = File.ReadAllText(filePath);
+                string newText = File.ReadAllText(filePath);
                 // Order matters here. The old preview copy is deleted while tempFilePath still
                 // points at it, and only then are currentFilePath and tempFilePath replaced. Doing
                 // it the other way round would leave the old copy on disk with no reference to it.
                 UpdateTempPathChenged();
+                textBox1.Text = newText;
                 currentFilePath = filePath; // ファイル名を保存
                 UpdateTempPath();
                 // Cleared last, after the text and paths are set, so the loaded file starts out
