@@ -274,45 +274,45 @@ namespace _HTMLエディター2._2
 
             // ツールバーのオン・オフ
             toolStripToolBar.Visible = Properties.Settings.Default.ToolBar;
-            // The menu check mirrors the bar's Visible property as read back after the assignment
-            // above.
-            Menu1_1.CheckState = toolStripToolBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            // The menu check is set from the same setting: the bar's Visible reads false while the
+            // form is not yet shown.
+            Menu1_1.CheckState = Properties.Settings.Default.ToolBar ? CheckState.Checked : CheckState.Unchecked;
 
             // フォーマットバーのオン・オフ
             toolStrip2.Visible = Properties.Settings.Default.FormatBar;
-            Menu1_2.CheckState = toolStrip2.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_2.CheckState = Properties.Settings.Default.FormatBar ? CheckState.Checked : CheckState.Unchecked;
 
             // 検索バーのオン・オフ
             toolStrip4.Visible = Properties.Settings.Default.searchBar;
-            Menu1_SearchBar.CheckState = toolStrip4.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_SearchBar.CheckState = Properties.Settings.Default.searchBar ? CheckState.Checked : CheckState.Unchecked;
 
             // 置換バーのオン・オフ
             ReplaceBar.Visible = Properties.Settings.Default.ReplaceBar;
-            Menu1_ReplaceBar.CheckState = ReplaceBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_ReplaceBar.CheckState = Properties.Settings.Default.ReplaceBar ? CheckState.Checked : CheckState.Unchecked;
 
             // タグを「テキストスタイル」バーのオン・オフ
             textStyleBar.Visible = Properties.Settings.Default.textStyleBar;
-            Menu1_textStyleBar.CheckState = textStyleBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_textStyleBar.CheckState = Properties.Settings.Default.textStyleBar ? CheckState.Checked : CheckState.Unchecked;
 
             // タグを「コンテンツの挿入」バーのオン・オフ
             insertContentBar.Visible = Properties.Settings.Default.insertContentBar;
-            Menu1_insertContentBar.CheckState = insertContentBar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_insertContentBar.CheckState = Properties.Settings.Default.insertContentBar ? CheckState.Checked : CheckState.Unchecked;
 
             // タグを「位置の調整」バーのオン・オフ
             AlignmentSettings.Visible = Properties.Settings.Default.AlignmentSettings;
-            Menu1_AlignmentSettings.CheckState = AlignmentSettings.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_AlignmentSettings.CheckState = Properties.Settings.Default.AlignmentSettings ? CheckState.Checked : CheckState.Unchecked;
 
             // タグを「スタイルの調整」バーのオン・オフ
             StyleAdjustments.Visible = Properties.Settings.Default.StyleAdjustments;
-            Menu1_StyleAdjustments.CheckState = StyleAdjustments.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_StyleAdjustments.CheckState = Properties.Settings.Default.StyleAdjustments ? CheckState.Checked : CheckState.Unchecked;
 
             // タグを「その他」のオン・オフ
             otherbar.Visible = Properties.Settings.Default.otherbar;
-            Menu1_otherbar.CheckState = otherbar.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_otherbar.CheckState = Properties.Settings.Default.otherbar ? CheckState.Checked : CheckState.Unchecked;
 
             // タグを「構造と書式設定」のオン・オフ
             structureAndFormatting.Visible = Properties.Settings.Default.structureAndFormatting;
-            Menu1_structureAndFormatting.CheckState = structureAndFormatting.Visible ? CheckState.Checked : CheckState.Unchecked;
+            Menu1_structureAndFormatting.CheckState = Properties.Settings.Default.structureAndFormatting ? CheckState.Checked : CheckState.Unchecked;
 
 
             // ファイルマネージャーの設定
