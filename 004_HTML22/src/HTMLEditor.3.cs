@@ -109,6 +109,7 @@ namespace _HTMLエディター2._2
             // TextChanged, which sets the flag and adds "*" to the title. Clearing it first would
             // leave a blank new page marked as changed.
             isTextChanged = false;
+            currentFilePath = null;
             // This drops the "*" that TextChanged added to the title during the assignment above.
             this.Text = originalTitle + originalVersion;
         }
@@ -157,6 +158,7 @@ namespace _HTMLエディター2._2
                     // As in createNewHTMLFile, the flag is cleared after assigning the text, so
                     // loading a template does not count as an edit.
                     isTextChanged = false;
+                    currentFilePath = null;
                     this.Text = originalTitle + originalVersion;
                     
                 }

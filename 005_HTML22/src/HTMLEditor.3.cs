@@ -1301,6 +1301,7 @@ namespace _HTMLエディター2._2
                     // flag again.
                     textBox1.Text = template.SelectedTemplate;
                     isTextChanged = false;
+                    currentFilePath = null;
                     this.Text = originalTitle + originalVersion; //テキストが編集されていないので、*を削除しました。
                 }
             }
