@@ -383,6 +383,19 @@ namespace _HTMLエディター2._2
                 // The extension check ignores case, so ".HTML" and ".Htm" are accepted too.
                 if (Path.GetExtension(droppedFilePath).ToLower() == ".html" || Path.GetExtension(droppedFilePath).ToLower() == ".htm")
                 {
+                    if (isTextChanged)
+                    {
+                        DialogResult result = MessageBox.Show("変更内容を保存しますか？", "保存確認", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                        if (result == DialogResult.Cancel)
+                        {
+                            return;
+                        }
+                        if (result == DialogResult.Yes)
+                        {
+                            SaveFile();
+                            if (isTextChanged) return;
+                        }
+                    }
                     // HTMLファイルの場合、内容を読み込み表示
                     textBox1.Text = File.ReadAllText(droppedFilePath);
                     // currentFilePath now points at the dropped file, so OpenHTMLBrowser opens it.
