@@ -31,7 +31,7 @@ namespace _HTMLエディター2._2
         }
 
         // In File mode the caller sends the text first and then the temp file path it has just
-        // written (HTMLEditor2_Logic.cs:395): only the path is shown then. With no saved file
+        // written (HTMLEditor.UpdatePreview): only the path is shown then. With no saved file
         // there is no temp file, so the text is shown as in Memory mode.
         public void UpdateHtmlPreview(string text)
         {
