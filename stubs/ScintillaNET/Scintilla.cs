@@ -25,6 +25,8 @@ namespace ScintillaNET
         string current = "";
         bool restoring;
 
+        Font shownFont; // made from style 32, disposed when another replaces it
+
         // The autocomplete list: null when none is shown. acStart is where the text it replaces starts.
         ListBox acList;
         int acStart;
@@ -182,7 +184,11 @@ namespace ScintillaNET
         {
             if (styles == null) return;
             Style d = styles[Style.Default], h = styles[Style.Html.Default];
-            Font = new Font(d.Font, Math.Max(1, d.Size));
+            // The font shown before is let go here, not left to the finalizer thread: libgdiplus may
+            // free a font twice when it is deleted there while the UI thread makes another.
+            Font before = shownFont;
+            Font = shownFont = new Font(d.Font, Math.Max(1, d.Size));
+            if (before != null) before.Dispose();
             BackColor = Color.FromArgb(255, d.BackColor);
             ForeColor = Color.FromArgb(255, h.ForeSet ? h.ForeColor : d.ForeColor);
         }

@@ -67,6 +67,10 @@ namespace HTML22.Tests
             Set(editor, "isTextChanged", false);
             editor.Close();
             editor.Dispose();
+            // What was left to finalizers goes now, while the UI thread makes no font: libgdiplus may free
+            // a font twice when the finalizer thread deletes one at the same time.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         public static void Set(object o, string name, object value)
